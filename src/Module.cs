@@ -22,11 +22,11 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void delete(void* p0);
+	public static unsafe partial void delete(void* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void CrtFree(void* p0);
+	public static unsafe partial void CrtFree(void* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -34,19 +34,19 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void ThrowOutOfRange(std._String_base* p0);
+	public static unsafe partial void ThrowOutOfRange(std._String_base* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void* memcpy(void* p0, void* p1, uint p2);
+	public static unsafe partial void* memcpy(void* p0, void* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void* memmove(void* p0, void* p1, uint p2);
+	public static unsafe partial void* memmove(void* p0, void* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void ThrowLengthError(std._String_base* p0);
+	public static unsafe partial void ThrowLengthError(std._String_base* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -74,7 +74,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void* @new(uint p0);
+	public static unsafe partial void* @new(uint p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -82,43 +82,43 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern int isalnum(int p0);
+	public static partial int isalnum(int p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern uint strlen(sbyte* p0);
+	public static unsafe partial uint strlen(sbyte* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern int memcmp(void* p0, void* p1, uint p2);
+	public static unsafe partial int memcmp(void* p0, void* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void* memchr(void* p0, int p1, uint p2);
+	public static unsafe partial void* memchr(void* p0, int p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern uint SizeofResource(HINSTANCE__* p0, HRSRC__* p1);
+	public static unsafe partial uint SizeofResource(HINSTANCE__* p0, HRSRC__* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static extern uint GetLastError();
+	public static partial uint GetLastError();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern HRSRC__* FindResourceA(HINSTANCE__* p0, sbyte* p1, sbyte* p2);
+	public static unsafe partial HRSRC__* FindResourceA(HINSTANCE__* p0, sbyte* p1, sbyte* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static unsafe extern int LoadStringA(HINSTANCE__* p0, uint p1, sbyte* p2, int p3);
+	public static unsafe partial int LoadStringA(HINSTANCE__* p0, uint p1, sbyte* p2, int p3);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void* memset(void* p0, int p1, uint p2);
+	public static unsafe partial void* memset(void* p0, int p1, uint p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static unsafe extern HINSTANCE__* GetModuleHandleA(sbyte* p0);
+	public static unsafe partial HINSTANCE__* GetModuleHandleA(sbyte* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -136,7 +136,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern int atoi(sbyte* p0);
+	public static unsafe partial int atoi(sbyte* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -170,19 +170,19 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void free(void* p0);
+	public static unsafe partial void free(void* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern int _Tolower(int p0, _Ctypevec* p1);
+	public static unsafe partial int _Tolower(int p0, _Ctypevec* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern int _Toupper(int p0, _Ctypevec* p1);
+	public static unsafe partial int _Toupper(int p0, _Ctypevec* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern int _vsnprintf(sbyte* p0, uint p1, sbyte* p2, sbyte* p3);
+	public static unsafe partial int _vsnprintf(sbyte* p0, uint p1, sbyte* p2, sbyte* p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -190,15 +190,15 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern double atof(sbyte* p0);
+	public static unsafe partial double atof(sbyte* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern int fclose(_iobuf* p0);
+	public static unsafe partial int fclose(_iobuf* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern _iobuf* fopen(sbyte* p0, sbyte* p1);
+	public static unsafe partial _iobuf* fopen(sbyte* p0, sbyte* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -206,7 +206,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void* CrtMalloc(uint p0);
+	public static unsafe partial void* CrtMalloc(uint p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -218,11 +218,11 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern int fputc(int p0, _iobuf* p1);
+	public static unsafe partial int fputc(int p0, _iobuf* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void DestroyIosBase(std.ios_base* p0);
+	public static unsafe partial void DestroyIosBase(std.ios_base* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -230,7 +230,7 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void IosBaseClear(std.ios_base* p0, int p1, bool p2);
+	public static unsafe partial void IosBaseClear(std.ios_base* p0, int p1, bool p2);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -239,11 +239,11 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void AddStandardStream(std.ios_base* p0);
+	public static unsafe partial void AddStandardStream(std.ios_base* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void InitIosBase(std.ios_base* p0);
+	public static unsafe partial void InitIosBase(std.ios_base* p0);
 
 	[SpecialName]
 	[SuppressUnmanagedCodeSecurity]
@@ -257,11 +257,11 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static unsafe extern void UnlockMutex(std._Mutex* p0);
+	public static unsafe partial void UnlockMutex(std._Mutex* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void LockMutex(std._Mutex* p0);
+	public static unsafe partial void LockMutex(std._Mutex* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -269,7 +269,7 @@ internal partial class Module
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static unsafe extern lconv* localeconv();
+	public static unsafe partial lconv* localeconv();
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -277,11 +277,11 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static extern int isalpha(int p0);
+	public static partial int isalpha(int p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern int isspace(int p0);
+	public static partial int isspace(int p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -289,7 +289,7 @@ internal partial class Module
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static extern int tolower(int p0);
+	public static partial int tolower(int p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -737,7 +737,6 @@ internal partial class Module
 	/// </summary>
 	public static unsafe int WinMain(HINSTANCE__* hInstance, HINSTANCE__* hPrevInstance, sbyte* lpCmdLine, int nCmdShow)
 	{
-		Thread.CurrentThread.ApartmentState = ApartmentState.STA;
 		Application.Run(new RGBColorPicker.Form1());
 		int result = 0;
 		return result;

@@ -1,0 +1,416 @@
+using System.Runtime.CompilerServices;
+
+/// <summary>
+/// The members of the std::string, CStdString, map, vector and stream code that Module.cs calls,
+/// on the 32-bit layouts it reads.
+/// </summary>
+internal partial class Module
+{
+	private static unsafe HINSTANCE__** resourceHandle;
+
+	/// <summary>
+	/// The zero file position and the initial conversion state.
+	/// </summary>
+	public static long _Fpz;
+
+	public static int ma;
+
+	/// <summary>
+	/// Sets the length at offset 20 and writes the zero after the last char.
+	/// </summary>
+	public static unsafe void qu(std.b* _this, uint _Newsize)
+	{
+		*(int*)((nint)_this + 20) = (int)_Newsize;
+		*StringAt(_this, _Newsize) = 0;
+	}
+
+	/// <summary>
+	/// Moves the chars to a heap buffer for at least _Newsize chars and the zero, keeping the first
+	/// _Oldlen. The capacity rounds up to 15 mod 16, or grows by half when that is more, so that
+	/// repeated appends do not copy each time.
+	/// </summary>
+	public static unsafe void rb(std.b* _this, uint _Newsize, uint _Oldlen)
+	{
+		uint num = _Newsize | 15u;
+		uint capacity = (uint)(*(int*)((nint)_this + 24));
+		if (StringMaxSize(_this) < num)
+		{
+			num = _Newsize;
+		}
+		else if (num / 3u < capacity / 2u && capacity <= StringMaxSize(_this) - capacity / 2u)
+		{
+			num = capacity + capacity / 2u;
+		}
+		sbyte* ptr = AllocateChars((std.w*)_this, num + 1u);
+		if (0u < _Oldlen)
+		{
+			CopyChars(ptr, StringBuffer(_this), _Oldlen);
+		}
+		if (16u <= capacity)
+		{
+			DeallocateChars((std.w*)_this, StringBuffer(_this), capacity + 1u);
+		}
+		*(int*)((nint)_this + 4) = (int)ptr;
+		*(int*)((nint)_this + 24) = (int)num;
+		qu(_this, _Oldlen);
+	}
+
+	[SpecialName]
+	public static unsafe std.b* qo(std.b* _this)
+	{
+		*(int*)((nint)_this + 24) = 15;
+		qu(_this, 0u);
+		return _this;
+	}
+
+	[SpecialName]
+	public static unsafe std.b* qo(std.b* _this, std.b* _Right)
+	{
+		qo(_this);
+		AssignString(_this, _Right);
+		return _this;
+	}
+
+	[SpecialName]
+	public static unsafe std.b* qo(std.b* _this, std.b* _Right, uint _Roff, uint _Count)
+	{
+		qo(_this);
+		AssignString(_this, _Right, _Roff, _Count);
+		return _this;
+	}
+
+	[SpecialName]
+	public static unsafe std.b* qo(std.b* _this, sbyte* _Ptr)
+	{
+		qo(_this);
+		AssignString(_this, _Ptr);
+		return _this;
+	}
+
+	/// <summary>
+	/// A _Ptr inside this string assigns from this string's own chars.
+	/// </summary>
+	public static unsafe std.b* qt(std.b* _this, sbyte* _Ptr, uint _Count)
+	{
+		if (StringContains(_this, _Ptr))
+		{
+			return AssignString(_this, _this, (uint)(_Ptr - StringBuffer(_this)), _Count);
+		}
+		if (GrowString(_this, _Count, false))
+		{
+			CopyChars(StringBuffer(_this), _Ptr, _Count);
+			qu(_this, _Count);
+		}
+		std.b* result = _this;
+		return result;
+	}
+
+	public static unsafe std.b* sa(std.b* _this, sbyte* _Ptr, uint _Count)
+	{
+		if (StringContains(_this, _Ptr))
+		{
+			return AppendString(_this, _this, (uint)(_Ptr - StringBuffer(_this)), _Count);
+		}
+		if (4294967295u - (uint)(*(int*)((nint)_this + 20)) <= _Count)
+		{
+			ThrowLengthError((std._String_base*)_this);
+		}
+		uint num = (uint)(*(int*)((nint)_this + 20)) + _Count;
+		if (0u < _Count && GrowString(_this, num, false))
+		{
+			CopyChars((sbyte*)((nint)StringBuffer(_this) + *(int*)((nint)_this + 20)), _Ptr, _Count);
+			qu(_this, num);
+		}
+		std.b* result = _this;
+		return result;
+	}
+
+	public static unsafe std.b* sb(std.b* _this, uint _Off, sbyte* _Ptr, uint _Count)
+	{
+		if (StringContains(_this, _Ptr))
+		{
+			return InsertString(_this, _Off, _this, (uint)(_Ptr - StringBuffer(_this)), _Count);
+		}
+		if ((uint)(*(int*)((nint)_this + 20)) < _Off)
+		{
+			ThrowOutOfRange((std._String_base*)_this);
+		}
+		if (4294967295u - (uint)(*(int*)((nint)_this + 20)) <= _Count)
+		{
+			ThrowLengthError((std._String_base*)_this);
+		}
+		uint num = (uint)(*(int*)((nint)_this + 20)) + _Count;
+		if (0u < _Count && GrowString(_this, num, false))
+		{
+			MoveChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off + (int)_Count), (sbyte*)((nint)StringBuffer(_this) + (int)_Off), (uint)(*(int*)((nint)_this + 20)) - _Off);
+			CopyChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off), _Ptr, _Count);
+			qu(_this, num);
+		}
+		std.b* result = _this;
+		return result;
+	}
+
+	/// <summary>
+	/// The offset of the first _Ch at or after _Off, or uint.MaxValue.
+	/// </summary>
+	public static unsafe uint td(std.b* _this, sbyte _Ch, uint _Off)
+	{
+		if (_Off < (uint)(*(int*)((nint)_this + 20)))
+		{
+			sbyte* ptr = FindChar(StringAt(_this, _Off), (uint)(*(int*)((nint)_this + 20)) - _Off, &_Ch);
+			if (ptr != null)
+			{
+				return (uint)(ptr - StringBuffer(_this));
+			}
+		}
+		return 4294967295u;
+	}
+
+	/// <summary>
+	/// A null pA leaves the string empty.
+	/// </summary>
+	public static unsafe void ssasn(std.b* sDst, sbyte* pA)
+	{
+		if (pA == null)
+		{
+			EraseString(sDst, 0u, 4294967295u);
+		}
+		else
+		{
+			AssignString(sDst, pA);
+		}
+	}
+
+	/// <summary>
+	/// Compares without regard to case: below, at or above zero.
+	/// </summary>
+	public static unsafe int zb(sbyte* pA1, sbyte* pA2)
+	{
+		int num;
+		int num2;
+		do
+		{
+			num = tolower((byte)(*(pA1++)));
+			num2 = tolower((byte)(*(pA2++)));
+		}
+		while (num != 0 && num == num2);
+		int result = num - num2;
+		return result;
+	}
+
+	/// <summary>
+	/// The one slot that holds the module handle, filled at first use.
+	/// </summary>
+	public static unsafe HINSTANCE__** SSResourceHandle()
+	{
+		if (resourceHandle == null)
+		{
+			resourceHandle = (HINSTANCE__**)@new(4u);
+			*(int*)resourceHandle = (int)GetModuleHandleA(null);
+		}
+		HINSTANCE__** result = resourceHandle;
+		return result;
+	}
+
+	/// <summary>
+	/// A node with null links and clear colour and nil bytes.
+	/// </summary>
+	public static unsafe std.bd._Node* uw(std.ap* _this)
+	{
+		std.bd._Node* ptr = AllocateNode((std.bf*)((nint)_this + 1), 1u);
+		*TreeLeft(ptr) = null;
+		*TreeParent(ptr) = null;
+		*TreeRight(ptr) = null;
+		*TreeColor(ptr) = 0;
+		*TreeIsNil(ptr) = 0;
+		return ptr;
+	}
+
+	public static unsafe void tk(std.ap* _this)
+	{
+		ClearTree(_this);
+		DeallocateNode((std.bf*)((nint)_this + 1), (std.bd._Node*)(*(int*)((nint)_this + 4)), 1u);
+		*(int*)((nint)_this + 4) = 0;
+	}
+
+	public static unsafe void vz(std.bl* _this)
+	{
+		DestroyStdString((o*)_this);
+	}
+
+	public static unsafe void un(std.aq* _this)
+	{
+		throw new System.OverflowException("vector<T> too long");
+	}
+
+	public static unsafe void vq(o* _First, o* _Last, std.bb* _Al)
+	{
+		DestroyStdStringRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
+	}
+
+	public static unsafe void zf(o* _First, uint _Count, o* _Val, std.bb* _Al)
+	{
+		for (; 0u < _Count; _Count--)
+		{
+			ConstructStdStringAt(_Al, _First, _Val);
+			_First = (o*)((nint)_First + 28);
+		}
+	}
+
+	public static unsafe o* zm(o* _First, o* _Last, o* _Dest, std.bb* _Al)
+	{
+		for (; _First != _Last; _First = (o*)((nint)_First + 28))
+		{
+			ConstructStdStringAt(_Al, _Dest, _First);
+			_Dest = (o*)((nint)_Dest + 28);
+		}
+		o* result = _Dest;
+		return result;
+	}
+
+	public static unsafe void zq(o* _Ptr, o* _Val)
+	{
+		ConstructStdString(_Ptr, _Val);
+	}
+
+	/// <summary>
+	/// eback, gptr and egptr through the get area's pointer slots at 16, 32 and 48.
+	/// </summary>
+	public static unsafe sbyte* aha(std.ab* _this)
+	{
+		int result = **(int**)((nint)_this + 16);
+		return (sbyte*)result;
+	}
+
+	public static unsafe sbyte* ahb(std.ab* _this)
+	{
+		int result = **(int**)((nint)_this + 32);
+		return (sbyte*)result;
+	}
+
+	public static unsafe sbyte* ahe(std.ab* _this)
+	{
+		int result = **(int**)((nint)_this + 32) + **(int**)((nint)_this + 48);
+		return (sbyte*)result;
+	}
+
+	/// <summary>
+	/// pbase, pptr and epptr through the put area's pointer slots at 20, 36 and 52.
+	/// </summary>
+	public static unsafe sbyte* ahc(std.ab* _this)
+	{
+		int result = **(int**)((nint)_this + 20);
+		return (sbyte*)result;
+	}
+
+	public static unsafe sbyte* ahd(std.ab* _this)
+	{
+		int result = **(int**)((nint)_this + 36);
+		return (sbyte*)result;
+	}
+
+	public static unsafe sbyte* ahh(std.ab* _this)
+	{
+		int result = **(int**)((nint)_this + 36) + **(int**)((nint)_this + 52);
+		return (sbyte*)result;
+	}
+
+	public static unsafe void ahg(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
+	{
+		**(int**)((nint)_this + 16) = (int)_First;
+		**(int**)((nint)_this + 32) = (int)_Next;
+		**(int**)((nint)_this + 48) = (int)(_Last - _Next);
+	}
+
+	public static unsafe void ahk(std.ab* _this, sbyte* _First, sbyte* _Last)
+	{
+		ahk(_this, _First, _First, _Last);
+	}
+
+	public static unsafe void ahk(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
+	{
+		**(int**)((nint)_this + 20) = (int)_First;
+		**(int**)((nint)_this + 36) = (int)_Next;
+		**(int**)((nint)_this + 52) = (int)(_Last - _Next);
+	}
+
+	public static unsafe void ahf(std.ab* _this, int _Off)
+	{
+		**(int**)((nint)_this + 32) += _Off;
+		**(int**)((nint)_this + 48) -= _Off;
+	}
+
+	public static unsafe void ahj(std.ab* _this, int _Off)
+	{
+		**(int**)((nint)_this + 36) += _Off;
+		**(int**)((nint)_this + 52) -= _Off;
+	}
+
+	/// <summary>
+	/// The buffer's text: when it writes (mode bit 2 clear), from the put area's start to the
+	/// further of the put position and the mark at +60; else the get area; else nothing.
+	/// </summary>
+	public static unsafe void ahn(std.cn* _this, std.b* _Out)
+	{
+		qo(_Out);
+		std.ab* ptr = (std.ab*)_this;
+		if ((*(int*)((nint)_this + 64) & 2) == 0 && ahd(ptr) != null)
+		{
+			sbyte* end = ((uint)(*(int*)((nint)_this + 60)) < (nuint)ahd(ptr)) ? ahd(ptr) : (sbyte*)(*(int*)((nint)_this + 60));
+			qt(_Out, ahc(ptr), (uint)(end - ahc(ptr)));
+		}
+		else if ((*(int*)((nint)_this + 64) & 4) == 0 && ahb(ptr) != null)
+		{
+			qt(_Out, aha(ptr), (uint)(ahe(ptr) - aha(ptr)));
+		}
+	}
+
+	public static unsafe sbyte aiy(std.aa* _this, sbyte _Byte)
+	{
+		sbyte result = _Byte;
+		return result;
+	}
+
+	public static unsafe void afk(std.k* _this)
+	{
+	}
+
+	public static unsafe void afn(std.aa* _this)
+	{
+		DestroyIosBase((std.ios_base*)_this);
+	}
+
+	public static unsafe void age(std.cg* _this)
+	{
+	}
+
+	/// <summary>
+	/// The ostream at +0 has its basic_ios at +4.
+	/// </summary>
+	public static unsafe void alp(std.m._Sentry_base* _this)
+	{
+		std.ab* ptr = StreamBuffer((std.aa*)(*(int*)_this + 4));
+		if (ptr != null)
+		{
+			StreamBufUnlock(ptr);
+		}
+	}
+
+	/// <summary>
+	/// The reference count of a locale's implementation sits at +4.
+	/// </summary>
+	public static unsafe void px(int _Impl)
+	{
+		*(int*)(_Impl + 4) += 1;
+	}
+
+	public static unsafe void wk(std.locale* _this)
+	{
+		int num = *(int*)_this;
+		*(int*)(num + 4) -= 1;
+		if (*(int*)(num + 4) == 0)
+		{
+			delete((void*)num);
+		}
+	}
+}
