@@ -218,9 +218,9 @@ internal partial class Module
 	public static unsafe std.bd._Node* uw(std.ap* _this)
 	{
 		std.bd._Node* ptr = AllocateNode((std.bf*)((nint)_this + 1), 1u);
-		*TreeLeft(ptr) = null;
-		*TreeParent(ptr) = null;
-		*TreeRight(ptr) = null;
+		*(int*)TreeLeft(ptr) = 0;
+		*(int*)TreeParent(ptr) = 0;
+		*(int*)TreeRight(ptr) = 0;
 		*TreeColor(ptr) = 0;
 		*TreeIsNil(ptr) = 0;
 		return ptr;
@@ -278,19 +278,19 @@ internal partial class Module
 	/// </summary>
 	public static unsafe sbyte* aha(std.ab* _this)
 	{
-		int result = **(int**)((nint)_this + 16);
+		int result = *(int*)(*(int*)((nint)_this + 16));
 		return (sbyte*)result;
 	}
 
 	public static unsafe sbyte* ahb(std.ab* _this)
 	{
-		int result = **(int**)((nint)_this + 32);
+		int result = *(int*)(*(int*)((nint)_this + 32));
 		return (sbyte*)result;
 	}
 
 	public static unsafe sbyte* ahe(std.ab* _this)
 	{
-		int result = **(int**)((nint)_this + 32) + **(int**)((nint)_this + 48);
+		int result = *(int*)(*(int*)((nint)_this + 32)) + *(int*)(*(int*)((nint)_this + 48));
 		return (sbyte*)result;
 	}
 
@@ -299,27 +299,27 @@ internal partial class Module
 	/// </summary>
 	public static unsafe sbyte* ahc(std.ab* _this)
 	{
-		int result = **(int**)((nint)_this + 20);
+		int result = *(int*)(*(int*)((nint)_this + 20));
 		return (sbyte*)result;
 	}
 
 	public static unsafe sbyte* ahd(std.ab* _this)
 	{
-		int result = **(int**)((nint)_this + 36);
+		int result = *(int*)(*(int*)((nint)_this + 36));
 		return (sbyte*)result;
 	}
 
 	public static unsafe sbyte* ahh(std.ab* _this)
 	{
-		int result = **(int**)((nint)_this + 36) + **(int**)((nint)_this + 52);
+		int result = *(int*)(*(int*)((nint)_this + 36)) + *(int*)(*(int*)((nint)_this + 52));
 		return (sbyte*)result;
 	}
 
 	public static unsafe void ahg(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
 	{
-		**(int**)((nint)_this + 16) = (int)_First;
-		**(int**)((nint)_this + 32) = (int)_Next;
-		**(int**)((nint)_this + 48) = (int)(_Last - _Next);
+		*(int*)(*(int*)((nint)_this + 16)) = (int)_First;
+		*(int*)(*(int*)((nint)_this + 32)) = (int)_Next;
+		*(int*)(*(int*)((nint)_this + 48)) = (int)(_Last - _Next);
 	}
 
 	public static unsafe void ahk(std.ab* _this, sbyte* _First, sbyte* _Last)
@@ -329,21 +329,21 @@ internal partial class Module
 
 	public static unsafe void ahk(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
 	{
-		**(int**)((nint)_this + 20) = (int)_First;
-		**(int**)((nint)_this + 36) = (int)_Next;
-		**(int**)((nint)_this + 52) = (int)(_Last - _Next);
+		*(int*)(*(int*)((nint)_this + 20)) = (int)_First;
+		*(int*)(*(int*)((nint)_this + 36)) = (int)_Next;
+		*(int*)(*(int*)((nint)_this + 52)) = (int)(_Last - _Next);
 	}
 
 	public static unsafe void ahf(std.ab* _this, int _Off)
 	{
-		**(int**)((nint)_this + 32) += _Off;
-		**(int**)((nint)_this + 48) -= _Off;
+		*(int*)(*(int*)((nint)_this + 32)) += _Off;
+		*(int*)(*(int*)((nint)_this + 48)) -= _Off;
 	}
 
 	public static unsafe void ahj(std.ab* _this, int _Off)
 	{
-		**(int**)((nint)_this + 36) += _Off;
-		**(int**)((nint)_this + 52) -= _Off;
+		*(int*)(*(int*)((nint)_this + 36)) += _Off;
+		*(int*)(*(int*)((nint)_this + 52)) -= _Off;
 	}
 
 	/// <summary>

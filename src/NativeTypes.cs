@@ -325,7 +325,7 @@ internal struct TiXmlElement
 }
 
 /// <summary>
-/// A node, then +68 error flag, +72 error id, +104 tab size.
+/// A node, then +68 error flag, +104 tab size.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 108)]
 internal struct TiXmlDocument

@@ -279,12 +279,16 @@ internal partial class Module
 		List<byte> text = new List<byte>();
 		for (sbyte* ptr = p2; *ptr != 0; ptr++)
 		{
-			if (*ptr != 37 || ptr[1] == 0)
+			bool conversion = *ptr == 37 && ptr[1] != 0;
+			if (conversion)
+			{
+				ptr++;
+			}
+			if (!conversion || "diuxXcs".IndexOf((char)(*ptr)) < 0)
 			{
 				text.Add((byte)(*ptr));
 				continue;
 			}
-			ptr++;
 			int arg = *(int*)p3;
 			string number = null;
 			switch ((char)(*ptr))
@@ -305,15 +309,12 @@ internal partial class Module
 			case 'c':
 				text.Add((byte)arg);
 				break;
-			case 's':
+			default:
 				for (sbyte* s = (sbyte*)arg; *s != 0; s++)
 				{
 					text.Add((byte)(*s));
 				}
 				break;
-			default:
-				text.Add((byte)(*ptr));
-				continue;
 			}
 			p3 += 4;
 			if (number != null)
