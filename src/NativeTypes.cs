@@ -243,7 +243,10 @@ namespace std
 		}
 	}
 
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	/// <summary>
+	/// basic_ostream: its basic_ios at +4.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Size = 56)]
 	internal struct m
 	{
 		/// <summary>
