@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -22,12 +23,14 @@ internal partial class Module
 	public static bool lp = true;
 
 	/// <summary>
-	/// A node's common part: null links, type 0, an empty value string at +32.
+	/// A node's common part: null links, the type (0, a document, when none is given), an empty value
+	/// string at +32.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void acm(TiXmlNode* _this)
+	public static unsafe void acm(TiXmlNode* _this, int type = 0)
 	{
 		memset(_this, 0, 68u);
+		*(int*)((nint)_this + 20) = type;
 		qo((std.b*)((nint)_this + 32));
 	}
 
@@ -334,13 +337,15 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Reads the file with System.Xml's XmlReader and builds the tree under the document, in place
-	/// of what it held. An unreadable file or XML that is not well-formed sets the error flag at +68
+	/// Keeps the file name as the document's value, for LoadFile and SaveFile without a name. Reads
+	/// the file with System.Xml's XmlReader and builds the tree under the document, in place of what
+	/// it held. An unreadable file or XML that is not well-formed sets the error flag at +68
 	/// and gives false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool adq(TiXmlDocument* _this, sbyte* filename, int encoding)
 	{
+		SetString((std.b*)((nint)_this + 32), filename);
 		*(int*)((nint)_this + 24) = 0;
 		*(int*)((nint)_this + 28) = 0;
 		*(byte*)((nint)_this + 68) = 0;
@@ -414,7 +419,8 @@ internal partial class Module
 
 	/// <summary>
 	/// Writes text to the file when it is not null, and appends it to str when that is not null.
-	/// With encode, &amp;, &lt;, &gt;, " and ' go as entities.
+	/// With encode, &amp;, &lt;, &gt;, " and ' go as entities, and chars below 32 as char references,
+	/// which a reader keeps where it would turn a raw line break or tab into a space.
 	/// </summary>
 	public static unsafe void PutText(_iobuf* file, std.b* str, string text, [MarshalAs(UnmanagedType.U1)] bool encode)
 	{
@@ -424,6 +430,10 @@ internal partial class Module
 			if (num >= 0)
 			{
 				PutText(file, str, Entities[num], false);
+			}
+			else if (encode && c < ' ')
+			{
+				PutText(file, str, string.Format(CultureInfo.InvariantCulture, "&#x{0:X2};", (int)c), false);
 			}
 			else
 			{

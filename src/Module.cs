@@ -938,7 +938,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe std.ap.iterator* MapBegin(std.ap* _this, std.ap.iterator* _this2)
 	{
-		ConstructMapIterator(_this2, *TreeLeftmost(_this));
+		ConstructMapIterator(_this2, (std.bd._Node*)(*(int*)TreeLeftmost(_this)));
 		std.ap.iterator* result = _this2;
 		return result;
 	}
@@ -1505,7 +1505,7 @@ internal partial class Module
 
 	public static unsafe void ClearTree(std.ap* _this)
 	{
-		EraseTree(_this, *TreeRoot(_this));
+		EraseTree(_this, (std.bd._Node*)(*(int*)TreeRoot(_this)));
 		*(int*)TreeRoot(_this) = *(int*)((nint)_this + 4);
 		*(int*)((nint)_this + 8) = 0;
 		*(int*)TreeLeftmost(_this) = *(int*)((nint)_this + 4);
@@ -1550,16 +1550,16 @@ internal partial class Module
 		if (*TreeIsNil((std.bd._Node*)(*(int*)_this)) != 0)
 		{
 		}
-		else if (*TreeIsNil(*TreeRight((std.bd._Node*)(*(int*)_this))) == 0)
+		else if (*TreeIsNil((std.bd._Node*)(*(int*)TreeRight((std.bd._Node*)(*(int*)_this)))) == 0)
 		{
-			*(int*)_this = (int)TreeMin(*TreeRight((std.bd._Node*)(*(int*)_this)));
+			*(int*)_this = (int)TreeMin((std.bd._Node*)(*(int*)TreeRight((std.bd._Node*)(*(int*)_this))));
 		}
 		else
 		{
 			std.bd._Node* pnode;
 			while (true)
 			{
-				pnode = *TreeParent((std.bd._Node*)(*(int*)_this));
+				pnode = (std.bd._Node*)(*(int*)TreeParent((std.bd._Node*)(*(int*)_this)));
 				if (*TreeIsNil(pnode) != 0 || *(int*)_this != *(int*)TreeRight(pnode))
 				{
 					break;
@@ -1586,8 +1586,8 @@ internal partial class Module
 		std.bd._Node* pnode = _Rootnode;
 		while (*TreeIsNil(pnode) == 0)
 		{
-			EraseTree(_this, *TreeRight(pnode));
-			pnode = *TreeLeft(pnode);
+			EraseTree(_this, (std.bd._Node*)(*(int*)TreeRight(pnode)));
+			pnode = (std.bd._Node*)(*(int*)TreeLeft(pnode));
 			// DestroyNode destroys only the value, since DeleteNode gets flag 0. DeallocateNode
 			// then frees the 136-byte node.
 			DestroyNode((std.bf*)((nint)_this + 1), _Rootnode);
@@ -1602,36 +1602,36 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void RotateLeft(std.ap* _this, std.bd._Node* _Wherenode)
 	{
-		std.bd._Node* pnode = *TreeRight(_Wherenode);
-		*TreeRight(_Wherenode) = *TreeLeft(pnode);
-		if (*TreeIsNil(*TreeLeft(pnode)) == 0)
+		std.bd._Node* pnode = (std.bd._Node*)(*(int*)TreeRight(_Wherenode));
+		*(int*)TreeRight(_Wherenode) = *(int*)TreeLeft(pnode);
+		if (*TreeIsNil((std.bd._Node*)(*(int*)TreeLeft(pnode))) == 0)
 		{
-			*TreeParent(*TreeLeft(pnode)) = _Wherenode;
+			*(int*)TreeParent((std.bd._Node*)(*(int*)TreeLeft(pnode))) = (int)_Wherenode;
 		}
-		*TreeParent(pnode) = *TreeParent(_Wherenode);
+		*(int*)TreeParent(pnode) = *(int*)TreeParent(_Wherenode);
 		// A node whose parent is the head is the root, so the head's parent link is updated
 		// instead of a child link.
-		if (_Wherenode == *TreeRoot(_this))
+		if ((int)_Wherenode == *(int*)TreeRoot(_this))
 		{
-			*TreeRoot(_this) = pnode;
+			*(int*)TreeRoot(_this) = (int)pnode;
 		}
-		else if (_Wherenode == *TreeLeft(*TreeParent(_Wherenode)))
+		else if ((int)_Wherenode == *(int*)TreeLeft((std.bd._Node*)(*(int*)TreeParent(_Wherenode))))
 		{
-			*TreeLeft(*TreeParent(_Wherenode)) = pnode;
+			*(int*)TreeLeft((std.bd._Node*)(*(int*)TreeParent(_Wherenode))) = (int)pnode;
 		}
 		else
 		{
-			*TreeRight(*TreeParent(_Wherenode)) = pnode;
+			*(int*)TreeRight((std.bd._Node*)(*(int*)TreeParent(_Wherenode))) = (int)pnode;
 		}
-		*TreeLeft(pnode) = _Wherenode;
-		*TreeParent(_Wherenode) = pnode;
+		*(int*)TreeLeft(pnode) = (int)_Wherenode;
+		*(int*)TreeParent(_Wherenode) = (int)pnode;
 	}
 
 	public static unsafe std.bd._Node* TreeMax(std.bd._Node* _Pnode)
 	{
-		while (*TreeIsNil(*TreeRight(_Pnode)) == 0)
+		while (*TreeIsNil((std.bd._Node*)(*(int*)TreeRight(_Pnode))) == 0)
 		{
-			_Pnode = *TreeRight(_Pnode);
+			_Pnode = (std.bd._Node*)(*(int*)TreeRight(_Pnode));
 		}
 		std.bd._Node* result = _Pnode;
 		return result;
@@ -1639,9 +1639,9 @@ internal partial class Module
 
 	public static unsafe std.bd._Node* TreeMin(std.bd._Node* _Pnode)
 	{
-		while (*TreeIsNil(*TreeLeft(_Pnode)) == 0)
+		while (*TreeIsNil((std.bd._Node*)(*(int*)TreeLeft(_Pnode))) == 0)
 		{
-			_Pnode = *TreeLeft(_Pnode);
+			_Pnode = (std.bd._Node*)(*(int*)TreeLeft(_Pnode));
 		}
 		std.bd._Node* result = _Pnode;
 		return result;
@@ -1649,27 +1649,27 @@ internal partial class Module
 
 	public static unsafe void RotateRight(std.ap* _this, std.bd._Node* _Wherenode)
 	{
-		std.bd._Node* pnode = *TreeLeft(_Wherenode);
-		*TreeLeft(_Wherenode) = *TreeRight(pnode);
-		if (*TreeIsNil(*TreeRight(pnode)) == 0)
+		std.bd._Node* pnode = (std.bd._Node*)(*(int*)TreeLeft(_Wherenode));
+		*(int*)TreeLeft(_Wherenode) = *(int*)TreeRight(pnode);
+		if (*TreeIsNil((std.bd._Node*)(*(int*)TreeRight(pnode))) == 0)
 		{
-			*TreeParent(*TreeRight(pnode)) = _Wherenode;
+			*(int*)TreeParent((std.bd._Node*)(*(int*)TreeRight(pnode))) = (int)_Wherenode;
 		}
-		*TreeParent(pnode) = *TreeParent(_Wherenode);
-		if (_Wherenode == *TreeRoot(_this))
+		*(int*)TreeParent(pnode) = *(int*)TreeParent(_Wherenode);
+		if ((int)_Wherenode == *(int*)TreeRoot(_this))
 		{
-			*TreeRoot(_this) = pnode;
+			*(int*)TreeRoot(_this) = (int)pnode;
 		}
-		else if (_Wherenode == *TreeRight(*TreeParent(_Wherenode)))
+		else if ((int)_Wherenode == *(int*)TreeRight((std.bd._Node*)(*(int*)TreeParent(_Wherenode))))
 		{
-			*TreeRight(*TreeParent(_Wherenode)) = pnode;
+			*(int*)TreeRight((std.bd._Node*)(*(int*)TreeParent(_Wherenode))) = (int)pnode;
 		}
 		else
 		{
-			*TreeLeft(*TreeParent(_Wherenode)) = pnode;
+			*(int*)TreeLeft((std.bd._Node*)(*(int*)TreeParent(_Wherenode))) = (int)pnode;
 		}
-		*TreeRight(pnode) = _Wherenode;
-		*TreeParent(_Wherenode) = pnode;
+		*(int*)TreeRight(pnode) = (int)_Wherenode;
+		*(int*)TreeParent(_Wherenode) = (int)pnode;
 	}
 
 	[SpecialName]
@@ -2243,18 +2243,18 @@ internal partial class Module
 	/// </summary>
 	public static unsafe std.bd._Node* TreeLowerBound(std.ap* _this, o* _Keyval)
 	{
-		std.bd._Node* pnode = *TreeRootRef(_this);
+		std.bd._Node* pnode = (std.bd._Node*)(*(int*)TreeRootRef(_this));
 		std.bd._Node* result = (std.bd._Node*)(*(int*)((nint)_this + 4));
 		while (*TreeIsNil(pnode) == 0)
 		{
 			if (KeyLess((std.ba*)_this, TreeKey(pnode), _Keyval))
 			{
-				pnode = *TreeRight(pnode);
+				pnode = (std.bd._Node*)(*(int*)TreeRight(pnode));
 			}
 			else
 			{
 				result = pnode;
-				pnode = *TreeLeft(pnode);
+				pnode = (std.bd._Node*)(*(int*)TreeLeft(pnode));
 			}
 		}
 		return result;
@@ -2299,16 +2299,16 @@ internal partial class Module
 		{
 			*(int*)_this = *(int*)TreeRight((std.bd._Node*)(*(int*)_this));
 		}
-		else if (*TreeIsNil(*TreeLeft((std.bd._Node*)(*(int*)_this))) == 0)
+		else if (*TreeIsNil((std.bd._Node*)(*(int*)TreeLeft((std.bd._Node*)(*(int*)_this)))) == 0)
 		{
-			*(int*)_this = (int)TreeMax(*TreeLeft((std.bd._Node*)(*(int*)_this)));
+			*(int*)_this = (int)TreeMax((std.bd._Node*)(*(int*)TreeLeft((std.bd._Node*)(*(int*)_this))));
 		}
 		else
 		{
 			std.bd._Node* pnode;
 			while (true)
 			{
-				pnode = *TreeParent((std.bd._Node*)(*(int*)_this));
+				pnode = (std.bd._Node*)(*(int*)TreeParent((std.bd._Node*)(*(int*)_this)));
 				if (*TreeIsNil(pnode) != 0 || *(int*)_this != *(int*)TreeLeft(pnode))
 				{
 					break;
@@ -3114,7 +3114,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void ConstructCommentCopy(TiXmlComment* _this, TiXmlComment* @base)
 	{
-		acm((TiXmlNode*)_this);
+		acm((TiXmlNode*)_this, 2);
 		CopyCommentTo(@base, _this);
 	}
 
@@ -3133,12 +3133,15 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// acm runs first because CopyNodeTo and SetString assign into the target's strings, which must
-	/// already be constructed.
+	/// acm and qo run first because CopyNodeTo and SetString assign into the target's strings, which
+	/// must already be constructed.
 	/// </summary>
 	public static unsafe void ConstructDeclarationCopy(TiXmlDeclaration* _this, TiXmlDeclaration* copy)
 	{
-		acm((TiXmlNode*)_this);
+		acm((TiXmlNode*)_this, 5);
+		qo((std.b*)((nint)_this + 68));
+		qo((std.b*)((nint)_this + 96));
+		qo((std.b*)((nint)_this + 124));
 		CopyDeclarationTo(copy, _this);
 	}
 

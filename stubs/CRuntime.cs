@@ -94,7 +94,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe partial void* @new(uint p0)
 	{
-		uint size = (p0 + 7u) & ~7u;
+		ulong size = ((ulong)p0 + 7u) & ~7ul;
 		lock (heapLock)
 		{
 			if (heapTop == 0)
@@ -270,59 +270,99 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Formats %d %i %u %x %X %c %s and %% from p3, four bytes an argument as a 32-bit caller lays
-	/// them. Returns the chars written, or -1 when p1 is too small for them; the zero follows when
-	/// there is room.
+	/// Formats %d %i %u %x %X %c %s and %% from p3, with the flags - + space # 0, a width and a
+	/// precision (digits or *) and h or l before the conversion; four bytes an argument as a 32-bit
+	/// caller lays them. Returns the chars written, or -1 when p1 is too small for them; the zero
+	/// follows when there is room.
 	/// </summary>
 	public static unsafe partial int _vsnprintf(sbyte* p0, uint p1, sbyte* p2, sbyte* p3)
 	{
 		List<byte> text = new List<byte>();
 		for (sbyte* ptr = p2; *ptr != 0; ptr++)
 		{
-			bool conversion = *ptr == 37 && ptr[1] != 0;
-			if (conversion)
-			{
-				ptr++;
-			}
-			if (!conversion || "diuxXcs".IndexOf((char)(*ptr)) < 0)
+			if (*ptr != 37)
 			{
 				text.Add((byte)(*ptr));
 				continue;
 			}
-			int arg = *(int*)p3;
-			string number = null;
-			switch ((char)(*ptr))
+			string flags = "";
+			while (*(++ptr) != 0 && "-+ #0".IndexOf((char)(*ptr)) >= 0)
 			{
-			case 'd':
-			case 'i':
-				number = arg.ToString(CultureInfo.InvariantCulture);
-				break;
-			case 'u':
-				number = ((uint)arg).ToString(CultureInfo.InvariantCulture);
-				break;
-			case 'x':
-				number = arg.ToString("x", CultureInfo.InvariantCulture);
-				break;
-			case 'X':
-				number = arg.ToString("X", CultureInfo.InvariantCulture);
-				break;
-			case 'c':
-				text.Add((byte)arg);
-				break;
-			default:
-				for (sbyte* s = (sbyte*)arg; *s != 0; s++)
-				{
-					text.Add((byte)(*s));
-				}
+				flags += (char)(*ptr);
+			}
+			int width = FormatCount(ref ptr, ref p3);
+			if (width < 0)
+			{
+				flags += "-";
+				width = -width;
+			}
+			int precision = -1;
+			if (*ptr == 46)
+			{
+				ptr++;
+				precision = FormatCount(ref ptr, ref p3);
+			}
+			while (*ptr == 104 || *ptr == 108)
+			{
+				ptr++;
+			}
+			char conversion = (char)(byte)(*ptr);
+			if (conversion == 0)
+			{
 				break;
 			}
-			p3 += 4;
-			if (number != null)
+			if ("diuxXcs".IndexOf(conversion) < 0)
 			{
-				foreach (char c in number)
+				text.Add((byte)conversion);
+				continue;
+			}
+			int arg = *(int*)p3;
+			p3 += 4;
+			string sign = "";
+			string body;
+			if (conversion == 'c')
+			{
+				body = ((char)(byte)arg).ToString();
+			}
+			else if (conversion == 's')
+			{
+				body = Chars((sbyte*)arg);
+				if (precision >= 0 && precision < body.Length)
 				{
-					text.Add((byte)c);
+					body = body.Substring(0, precision);
 				}
+			}
+			else
+			{
+				bool signed = conversion == 'd' || conversion == 'i';
+				long value = signed ? arg : (uint)arg;
+				body = Math.Abs(value).ToString((conversion == 'u' || signed) ? "D" : conversion.ToString(), CultureInfo.InvariantCulture);
+				body = (precision == 0 && value == 0) ? "" : body.PadLeft(Math.Max(precision, 0), '0');
+				if (signed)
+				{
+					sign = (value < 0) ? "-" : (flags.IndexOf('+') >= 0) ? "+" : (flags.IndexOf(' ') >= 0) ? " " : "";
+				}
+				else if (flags.IndexOf('#') >= 0 && conversion != 'u' && value != 0)
+				{
+					sign = "0" + conversion;
+				}
+			}
+			int pad = width - sign.Length - body.Length;
+			if (pad > 0 && flags.IndexOf('-') >= 0)
+			{
+				body += new string(' ', pad);
+			}
+			else if (pad > 0 && flags.IndexOf('0') >= 0 && precision < 0 && conversion != 'c' && conversion != 's')
+			{
+				body = new string('0', pad) + body;
+			}
+			else if (pad > 0)
+			{
+				sign = new string(' ', pad) + sign;
+			}
+			foreach (char c in sign + body)
+			{
+				text.Add((byte)c);
 			}
 		}
 		int result = (text.Count <= p1) ? text.Count : -1;
@@ -333,6 +373,26 @@ internal partial class Module
 		if (text.Count < p1)
 		{
 			p0[text.Count] = 0;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// A width or precision: its digits, or the next argument for *.
+	/// </summary>
+	private static unsafe int FormatCount(ref sbyte* ptr, ref sbyte* args)
+	{
+		int result = 0;
+		if (*ptr == 42)
+		{
+			ptr++;
+			result = *(int*)args;
+			args += 4;
+			return result;
+		}
+		for (; *ptr >= 48 && *ptr <= 57; ptr++)
+		{
+			result = result * 10 + (*ptr - 48);
 		}
 		return result;
 	}

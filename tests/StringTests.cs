@@ -81,12 +81,69 @@ public unsafe class StringTests
 	}
 
 	[Fact]
-	public void AnOffsetPastTheEndThrows()
+	public void AnOffsetPastTheEndOrASizePastTheHeapThrows()
 	{
 		std.b* str = Native.Text("abc");
 		Assert.Throws<ArgumentOutOfRangeException>(() => { Module.StringAtChecked(str, 3u); });
 		Assert.Throws<ArgumentOutOfRangeException>(() => { Module.EraseString(str, 4u, 1u); });
 		Assert.Throws<ArgumentOutOfRangeException>(() => { Module.sb(str, 4u, Native.C("x"), 1u); });
+		Assert.Throws<OutOfMemoryException>(() => { Module.ResizeString(str, 4294967288u); });
 		Assert.Equal("abc", Native.Read(str));
+	}
+
+	[Fact]
+	public void FormatsWithFlagsWidthAndPrecision()
+	{
+		int* args = (int*)Module.@new(32u);
+		args[0] = 10;
+		args[1] = -42;
+		args[2] = (int)Native.C("xyz");
+		args[3] = 255;
+		sbyte* text = (sbyte*)Module.@new(32u);
+		Assert.Equal(20, Module.ssnprintf(text, 32u, Native.C("%02X|%05d|%4.2s|%#x|%%"), (sbyte*)args));
+		Assert.Equal("0A|-0042|  xy|0xff|%", Module.Chars(text));
+	}
+
+	private static std.bd._Node* Node(std.ap* map, string key)
+	{
+		std.bd._Node* result = Module.uw(map);
+		Module.qo((std.b*)Module.TreeValue(result), Native.Text(key));
+		*(int*)result = *(int*)((nint)map + 4);
+		*(int*)((nint)result + 8) = *(int*)((nint)map + 4);
+		return result;
+	}
+
+	[Fact]
+	public void AMapWalksInKeyOrderAndIsDestroyed()
+	{
+		std.ap* map = (std.ap*)Module.@new(12u);
+		Module.TreeInit(map);
+		std.ap.iterator first, end;
+		Module.MapBegin(map, &first);
+		Module.MapEnd(map, &end);
+		Assert.False(Module.MapIteratorNotEqual((std.ap.const_iterator*)&first, (std.ap.const_iterator*)&end));
+		// "a" at the root with "b" as its right child; turning left makes "b" the root.
+		std.bd._Node* a = Node(map, "a");
+		std.bd._Node* b = Node(map, "b");
+		int head = *(int*)((nint)map + 4);
+		*(int*)((nint)a + 4) = head;
+		*(int*)((nint)a + 8) = (int)b;
+		*(int*)((nint)b + 4) = (int)a;
+		*(int*)head = (int)a;
+		*(int*)(head + 4) = (int)a;
+		*(int*)(head + 8) = (int)b;
+		Module.RotateLeft(map, a);
+		Assert.Equal((int)b, *(int*)Module.TreeRoot(map));
+		Module.MapBegin(map, &first);
+		Assert.Equal("a", Native.Read((std.b*)Module.MapIteratorDereference(&first)));
+		Module.MapIteratorIncrement(&first);
+		Assert.Equal("b", Native.Read((std.b*)Module.MapIteratorDereference(&first)));
+		Module.MapIteratorIncrement(&first);
+		Assert.False(Module.MapIteratorNotEqual((std.ap.const_iterator*)&first, (std.ap.const_iterator*)&end));
+		Module.MapIteratorDecrement(&first);
+		Assert.Equal("b", Native.Read((std.b*)Module.MapIteratorDereference(&first)));
+		Module.MapLowerBound(map, &first, (o*)Native.Text("aa"));
+		Assert.Equal("b", Native.Read((std.b*)Module.MapIteratorDereference(&first)));
+		Module.DestroyStringMap((std.av*)map);
 	}
 }

@@ -24,7 +24,8 @@ public unsafe class XmlTests
 		Assert.Equal(1, Module.QueryIntAttribute(root, Native.Text("B"), &value));
 		Assert.Equal(12, value);
 		Module.SetAttributeValue(Module.FindAttribute((TiXmlAttributeSet*)((nint)root + 68), Native.Text("R")), Native.Text("200"));
-		Assert.True(Module.SaveFile(document, name));
+		// LoadFile keeps the name, so SaveFile without one writes the same file.
+		Assert.True(Module.SaveFile(document));
 		Assert.Equal("<?xml version=\"1.0\" ?>\n<Colour R=\"200\" G=\"oops\" />\n", File.ReadAllText("colour.xml"));
 		document = NewDocument();
 		Assert.True(Module.LoadFile(document, name, 0));
@@ -50,11 +51,11 @@ public unsafe class XmlTests
 	public void EntitiesACommentAndTheDeclarationSurviveASaveAndALoad()
 	{
 		Native.TempFolder();
-		File.WriteAllText("in.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><!-- kept --><Root A=\"&lt;&amp;&quot;&apos;&gt;\">\n<Item>  x &amp;\n  y </Item><Empty/></Root>");
+		File.WriteAllText("in.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><!-- kept --><Root A=\"&lt;&amp;&quot;&apos;&gt;\" B=\"a&#10;b&#9;c\">\n<Item>  x &amp;\n  y </Item><Empty/></Root>");
 		TiXmlDocument* document = NewDocument();
 		Assert.True(Module.LoadFile(document, Native.Text("in.xml"), 0));
 		Assert.True(Module.SaveFile(document, Native.Text("out.xml")));
-		Assert.Equal("<?xml version=\"1.0\" encoding=\"UTF-8\" ?>\n<!-- kept -->\n<Root A=\"&lt;&amp;&quot;&apos;&gt;\">\n    <Item>x &amp; y</Item>\n    <Empty />\n</Root>\n", File.ReadAllText("out.xml"));
+		Assert.Equal("<?xml version=\"1.0\" encoding=\"UTF-8\" ?>\n<!-- kept -->\n<Root A=\"&lt;&amp;&quot;&apos;&gt;\" B=\"a&#x0A;b&#x09;c\">\n    <Item>x &amp; y</Item>\n    <Empty />\n</Root>\n", File.ReadAllText("out.xml"));
 		document = NewDocument();
 		Assert.True(Module.LoadFile(document, Native.Text("out.xml"), 0));
 		TiXmlNode* declaration = Module.FirstChild((TiXmlNode*)document);
@@ -63,8 +64,17 @@ public unsafe class XmlTests
 		TiXmlNode* comment = Module.NextSibling(declaration);
 		Assert.Equal(2, Module.NodeType(comment));
 		Assert.Equal(" kept ", Module.Chars(Module.NodeValue(comment)));
+		// Copies keep their kind, and the declaration's strings are built before they are assigned.
+		TiXmlNode* copy = (TiXmlNode*)Module.memset(Module.@new(152u), 255, 152u);
+		Module.ConstructDeclarationCopy((TiXmlDeclaration*)copy, (TiXmlDeclaration*)declaration);
+		Assert.Equal(5, Module.NodeType(copy));
+		Assert.Equal("UTF-8", Module.Chars(Module.DeclarationEncoding((TiXmlDeclaration*)copy)));
+		copy = (TiXmlNode*)Module.@new(72u);
+		Module.ConstructCommentCopy((TiXmlComment*)copy, (TiXmlComment*)comment);
+		Assert.Equal(2, Module.NodeType(copy));
 		TiXmlElement* root = Module.RootElement(document);
 		Assert.Equal("<&\"'>", Module.Chars(Module.adb(root, Native.C("A"))));
+		Assert.Equal("a\nb\tc", Module.Chars(Module.adb(root, Native.C("B"))));
 		Assert.Equal("x & y", Module.Chars(Module.NodeValue(Module.FirstChild((TiXmlNode*)Module.FirstChildElement((TiXmlNode*)root, Native.C("Item"))))));
 	}
 }
