@@ -52,8 +52,7 @@ internal partial class Module
 	[SpecialName]
 	public static unsafe void ada(TiXmlElement* _this)
 	{
-		acm((TiXmlNode*)_this);
-		*(int*)((nint)_this + 20) = 1;
+		acm((TiXmlNode*)_this, 1);
 		TiXmlAttribute* ptr = (TiXmlAttribute*)((nint)_this + 68);
 		memset(ptr, 0, 84u);
 		qo(AttributeNameString(ptr));
@@ -73,8 +72,7 @@ internal partial class Module
 			ada((TiXmlElement*)ptr);
 			return ptr;
 		}
-		acm(ptr);
-		*(int*)((nint)ptr + 20) = type;
+		acm(ptr, type);
 		*(byte*)((nint)ptr + 68) = 0;
 		if (type == 5)
 		{
