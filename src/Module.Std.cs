@@ -13,12 +13,12 @@ internal partial class Module
 	/// </summary>
 	public static long _Fpz;
 
-	public static int ma;
+	public static int _Stinit;
 
 	/// <summary>
 	/// Sets the length at offset 20 and writes the zero after the last char.
 	/// </summary>
-	public static unsafe void qu(std.b* _this, uint _Newsize)
+	public static unsafe void SetStringEnd(std.b* _this, uint _Newsize)
 	{
 		*(int*)((nint)_this + 20) = (int)_Newsize;
 		*StringAt(_this, _Newsize) = 0;
@@ -29,7 +29,7 @@ internal partial class Module
 	/// _Oldlen. The capacity rounds up to 15 mod 16, or grows by half when that is more, so that
 	/// repeated appends do not copy each time.
 	/// </summary>
-	public static unsafe void rb(std.b* _this, uint _Newsize, uint _Oldlen)
+	public static unsafe void ReallocateString(std.b* _this, uint _Newsize, uint _Oldlen)
 	{
 		uint num = _Newsize | 15u;
 		uint capacity = (uint)(*(int*)((nint)_this + 24));
@@ -52,37 +52,37 @@ internal partial class Module
 		}
 		*(int*)((nint)_this + 4) = (int)ptr;
 		*(int*)((nint)_this + 24) = (int)num;
-		qu(_this, _Oldlen);
+		SetStringEnd(_this, _Oldlen);
 	}
 
 	[SpecialName]
-	public static unsafe std.b* qo(std.b* _this)
+	public static unsafe std.b* ConstructString(std.b* _this)
 	{
 		*(int*)((nint)_this + 24) = 15;
-		qu(_this, 0u);
+		SetStringEnd(_this, 0u);
 		return _this;
 	}
 
 	[SpecialName]
-	public static unsafe std.b* qo(std.b* _this, std.b* _Right)
+	public static unsafe std.b* ConstructString(std.b* _this, std.b* _Right)
 	{
-		qo(_this);
+		ConstructString(_this);
 		AssignString(_this, _Right);
 		return _this;
 	}
 
 	[SpecialName]
-	public static unsafe std.b* qo(std.b* _this, std.b* _Right, uint _Roff, uint _Count)
+	public static unsafe std.b* ConstructString(std.b* _this, std.b* _Right, uint _Roff, uint _Count)
 	{
-		qo(_this);
+		ConstructString(_this);
 		AssignString(_this, _Right, _Roff, _Count);
 		return _this;
 	}
 
 	[SpecialName]
-	public static unsafe std.b* qo(std.b* _this, sbyte* _Ptr)
+	public static unsafe std.b* ConstructString(std.b* _this, sbyte* _Ptr)
 	{
-		qo(_this);
+		ConstructString(_this);
 		AssignString(_this, _Ptr);
 		return _this;
 	}
@@ -90,7 +90,7 @@ internal partial class Module
 	/// <summary>
 	/// A _Ptr inside this string assigns from this string's own chars.
 	/// </summary>
-	public static unsafe std.b* qt(std.b* _this, sbyte* _Ptr, uint _Count)
+	public static unsafe std.b* AssignString(std.b* _this, sbyte* _Ptr, uint _Count)
 	{
 		if (StringContains(_this, _Ptr))
 		{
@@ -99,13 +99,13 @@ internal partial class Module
 		if (GrowString(_this, _Count, false))
 		{
 			CopyChars(StringBuffer(_this), _Ptr, _Count);
-			qu(_this, _Count);
+			SetStringEnd(_this, _Count);
 		}
 		std.b* result = _this;
 		return result;
 	}
 
-	public static unsafe std.b* sa(std.b* _this, sbyte* _Ptr, uint _Count)
+	public static unsafe std.b* AppendString(std.b* _this, sbyte* _Ptr, uint _Count)
 	{
 		if (StringContains(_this, _Ptr))
 		{
@@ -119,13 +119,13 @@ internal partial class Module
 		if (0u < _Count && GrowString(_this, num, false))
 		{
 			CopyChars((sbyte*)((nint)StringBuffer(_this) + *(int*)((nint)_this + 20)), _Ptr, _Count);
-			qu(_this, num);
+			SetStringEnd(_this, num);
 		}
 		std.b* result = _this;
 		return result;
 	}
 
-	public static unsafe std.b* sb(std.b* _this, uint _Off, sbyte* _Ptr, uint _Count)
+	public static unsafe std.b* InsertString(std.b* _this, uint _Off, sbyte* _Ptr, uint _Count)
 	{
 		if (StringContains(_this, _Ptr))
 		{
@@ -144,7 +144,7 @@ internal partial class Module
 		{
 			MoveChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off + (int)_Count), (sbyte*)((nint)StringBuffer(_this) + (int)_Off), (uint)(*(int*)((nint)_this + 20)) - _Off);
 			CopyChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off), _Ptr, _Count);
-			qu(_this, num);
+			SetStringEnd(_this, num);
 		}
 		std.b* result = _this;
 		return result;
@@ -153,7 +153,7 @@ internal partial class Module
 	/// <summary>
 	/// The offset of the first _Ch at or after _Off, or uint.MaxValue.
 	/// </summary>
-	public static unsafe uint td(std.b* _this, sbyte _Ch, uint _Off)
+	public static unsafe uint FindString(std.b* _this, sbyte _Ch, uint _Off)
 	{
 		if (_Off < (uint)(*(int*)((nint)_this + 20)))
 		{
@@ -184,7 +184,7 @@ internal partial class Module
 	/// <summary>
 	/// Compares without regard to case: below, at or above zero.
 	/// </summary>
-	public static unsafe int zb(sbyte* pA1, sbyte* pA2)
+	public static unsafe int ssicmp(sbyte* pA1, sbyte* pA2)
 	{
 		int num;
 		int num2;
@@ -215,7 +215,7 @@ internal partial class Module
 	/// <summary>
 	/// A node with null links and clear colour and nil bytes.
 	/// </summary>
-	public static unsafe std.bd._Node* uw(std.ap* _this)
+	public static unsafe std.bd._Node* BuyNode(std.ap* _this)
 	{
 		std.bd._Node* ptr = AllocateNode((std.bf*)((nint)_this + 1), 1u);
 		*(int*)TreeLeft(ptr) = 0;
@@ -226,29 +226,29 @@ internal partial class Module
 		return ptr;
 	}
 
-	public static unsafe void tk(std.ap* _this)
+	public static unsafe void TidyTree(std.ap* _this)
 	{
 		ClearTree(_this);
 		DeallocateNode((std.bf*)((nint)_this + 1), (std.bd._Node*)(*(int*)((nint)_this + 4)), 1u);
 		*(int*)((nint)_this + 4) = 0;
 	}
 
-	public static unsafe void vz(std.bl* _this)
+	public static unsafe void DestroyPair(std.bl* _this)
 	{
 		DestroyStdString((o*)_this);
 	}
 
-	public static unsafe void un(std.aq* _this)
+	public static unsafe void ThrowVectorLengthError(std.aq* _this)
 	{
 		throw new System.OverflowException("vector<T> too long");
 	}
 
-	public static unsafe void vq(o* _First, o* _Last, std.bb* _Al)
+	public static unsafe void DestroyStdStringRange(o* _First, o* _Last, std.bb* _Al)
 	{
 		DestroyStdStringRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
-	public static unsafe void zf(o* _First, uint _Count, o* _Val, std.bb* _Al)
+	public static unsafe void UninitializedFill(o* _First, uint _Count, o* _Val, std.bb* _Al)
 	{
 		for (; 0u < _Count; _Count--)
 		{
@@ -257,7 +257,7 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe o* zm(o* _First, o* _Last, o* _Dest, std.bb* _Al)
+	public static unsafe o* UninitializedCopy(o* _First, o* _Last, o* _Dest, std.bb* _Al)
 	{
 		for (; _First != _Last; _First = (o*)((nint)_First + 28))
 		{
@@ -268,7 +268,7 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe void zq(o* _Ptr, o* _Val)
+	public static unsafe void Construct(o* _Ptr, o* _Val)
 	{
 		ConstructStdString(_Ptr, _Val);
 	}
@@ -352,16 +352,16 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void ahn(std.cn* _this, std.b* _Out)
 	{
-		qo(_Out);
+		ConstructString(_Out);
 		std.ab* ptr = (std.ab*)_this;
 		if ((*(int*)((nint)_this + 64) & 2) == 0 && ahd(ptr) != null)
 		{
 			sbyte* end = ((uint)(*(int*)((nint)_this + 60)) < (nuint)ahd(ptr)) ? ahd(ptr) : (sbyte*)(*(int*)((nint)_this + 60));
-			qt(_Out, ahc(ptr), (uint)(end - ahc(ptr)));
+			AssignString(_Out, ahc(ptr), (uint)(end - ahc(ptr)));
 		}
 		else if ((*(int*)((nint)_this + 64) & 4) == 0 && ahb(ptr) != null)
 		{
-			qt(_Out, aha(ptr), (uint)(ahe(ptr) - aha(ptr)));
+			AssignString(_Out, aha(ptr), (uint)(ahe(ptr) - aha(ptr)));
 		}
 	}
 
@@ -399,12 +399,12 @@ internal partial class Module
 	/// <summary>
 	/// The reference count of a locale's implementation sits at +4.
 	/// </summary>
-	public static unsafe void px(int _Impl)
+	public static unsafe void IncrementLocaleReference(int _Impl)
 	{
 		*(int*)(_Impl + 4) += 1;
 	}
 
-	public static unsafe void wk(std.locale* _this)
+	public static unsafe void DestroyLocale(std.locale* _this)
 	{
 		int num = *(int*)_this;
 		*(int*)(num + 4) -= 1;

@@ -31,7 +31,7 @@ internal partial class Module
 	{
 		memset(_this, 0, 68u);
 		*(int*)((nint)_this + 20) = type;
-		qo((std.b*)((nint)_this + 32));
+		ConstructString((std.b*)((nint)_this + 32));
 	}
 
 	/// <summary>
@@ -55,8 +55,8 @@ internal partial class Module
 		acm((TiXmlNode*)_this, 1);
 		TiXmlAttribute* ptr = (TiXmlAttribute*)((nint)_this + 68);
 		memset(ptr, 0, 84u);
-		qo(AttributeNameString(ptr));
-		qo(AttributeValueString(ptr));
+		ConstructString(AttributeNameString(ptr));
+		ConstructString(AttributeValueString(ptr));
 		*(int*)((nint)ptr + 76) = (int)ptr;
 		*(int*)((nint)ptr + 80) = (int)ptr;
 	}
@@ -76,9 +76,9 @@ internal partial class Module
 		*(byte*)((nint)ptr + 68) = 0;
 		if (type == 5)
 		{
-			qo((std.b*)((nint)ptr + 68));
-			qo((std.b*)((nint)ptr + 96));
-			qo((std.b*)((nint)ptr + 124));
+			ConstructString((std.b*)((nint)ptr + 68));
+			ConstructString((std.b*)((nint)ptr + 96));
+			ConstructString((std.b*)((nint)ptr + 124));
 		}
 		return ptr;
 	}
@@ -109,8 +109,8 @@ internal partial class Module
 	{
 		TiXmlAttribute* ptr = (TiXmlAttribute*)@new(84u);
 		TiXmlAttribute* set = (TiXmlAttribute*)((nint)_this + 68);
-		qo(AttributeNameString(ptr));
-		qo(AttributeValueString(ptr));
+		ConstructString(AttributeNameString(ptr));
+		ConstructString(AttributeValueString(ptr));
 		SetAttributeDocument(ptr, GetDocument((TiXmlNode*)_this));
 		*(int*)((nint)ptr + 76) = *(int*)((nint)set + 76);
 		*(int*)((nint)ptr + 80) = (int)set;
@@ -330,7 +330,7 @@ internal partial class Module
 		byte[] bytes = Encoding.UTF8.GetBytes(text ?? "");
 		fixed (byte* ptr = bytes)
 		{
-			qt(_this, (sbyte*)ptr, (uint)bytes.Length);
+			AssignString(_this, (sbyte*)ptr, (uint)bytes.Length);
 		}
 	}
 

@@ -317,14 +317,14 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Copies the first word from _Right and then passes it to px. Afterwards both locales hold the
+	/// Copies the first word from _Right and then passes it to IncrementLocaleReference. Afterwards both locales hold the
 	/// same word.
 	/// </summary>
 	[SpecialName]
 	public static unsafe std.locale* ConstructLocale(std.locale* _this, std.locale* _Right)
 	{
 		*(int*)_this = *(int*)_Right;
-		px(*(int*)_this);
+		IncrementLocaleReference(*(int*)_this);
 		return _this;
 	}
 
@@ -454,7 +454,7 @@ internal partial class Module
 			// The tail slides left over the erased range. The ranges overlap, hence MoveChars.
 			MoveChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off), (sbyte*)((nint)StringBuffer(_this) + (int)_Off + (int)_Count), (uint)(*(int*)((nint)_this + 20)) - _Off - _Count);
 			uint newsize = (uint)(*(int*)((nint)_this + 20)) - _Count;
-			qu(_this, newsize);
+			SetStringEnd(_this, newsize);
 		}
 		std.b* result = _this;
 		return result;
@@ -469,7 +469,7 @@ internal partial class Module
 	[SpecialName]
 	public static unsafe o* ConstructStdString(o* str, o* _Right)
 	{
-		qo((std.b*)str, (std.b*)_Right);
+		ConstructString((std.b*)str, (std.b*)_Right);
 		return str;
 	}
 
@@ -499,7 +499,7 @@ internal partial class Module
 		else if (GrowString(_this, num, false))
 		{
 			CopyChars(StringBuffer(_this), (sbyte*)((nint)StringBufferConst(_Right) + (int)_Roff), num);
-			qu(_this, num);
+			SetStringEnd(_this, num);
 		}
 		std.b* result = _this;
 		return result;
@@ -507,8 +507,8 @@ internal partial class Module
 
 	/// <summary>
 	/// Makes room for _Newsize chars. It sets the length only when going back inline or down to
-	/// zero; otherwise callers write the chars and then call qu. A size above StringMaxSize throws.
-	/// A short capacity at offset 24 calls rb with the current length. With _Trim and a size below
+	/// zero; otherwise callers write the chars and then call SetStringEnd. A size above StringMaxSize throws.
+	/// A short capacity at offset 24 calls ReallocateString with the current length. With _Trim and a size below
 	/// 16, the string returns to the inline buffer and keeps at most _Newsize chars. Returns false
 	/// only for _Newsize 0, which callers use to skip the copy.
 	/// </summary>
@@ -521,7 +521,7 @@ internal partial class Module
 		}
 		if ((uint)(*(int*)((nint)_this + 24)) < _Newsize)
 		{
-			rb(_this, _Newsize, (uint)(*(int*)((nint)_this + 20)));
+			ReallocateString(_this, _Newsize, (uint)(*(int*)((nint)_this + 20)));
 		}
 		else if (_Trim && _Newsize < 16u)
 		{
@@ -538,7 +538,7 @@ internal partial class Module
 		}
 		else if (_Newsize == 0u)
 		{
-			qu(_this, 0u);
+			SetStringEnd(_this, 0u);
 		}
 		byte result = (byte)((0u < _Newsize) ? 1 : 0);
 		return result != 0;
@@ -567,7 +567,7 @@ internal partial class Module
 			DeallocateChars((std.w*)_this, ptr, (uint)(*(int*)((nint)_this + 24) + 1));
 		}
 		*(int*)((nint)_this + 24) = 15;
-		qu(_this, _Newsize);
+		SetStringEnd(_this, _Newsize);
 	}
 
 	/// <summary>
@@ -766,7 +766,7 @@ internal partial class Module
 			{
 				// StringBuffer is read after GrowString because growing can move the chars.
 				AssignChars((sbyte*)((nint)StringBuffer(_this) + *(int*)((nint)_this + 20)), _Count, _Ch);
-				qu(_this, num);
+				SetStringEnd(_this, num);
 			}
 		}
 		std.b* result = _this;
@@ -781,13 +781,13 @@ internal partial class Module
 
 	public static unsafe std.b* AssignString(std.b* _this, sbyte* _Ptr)
 	{
-		std.b* result = qt(_this, _Ptr, CharLength(_Ptr));
+		std.b* result = AssignString(_this, _Ptr, CharLength(_Ptr));
 		return result;
 	}
 
 	public static unsafe std.b* InsertString(std.b* _this, uint _Off, sbyte* _Ptr)
 	{
-		std.b* result = sb(_this, _Off, _Ptr, CharLength(_Ptr));
+		std.b* result = InsertString(_this, _Off, _Ptr, CharLength(_Ptr));
 		return result;
 	}
 
@@ -817,7 +817,7 @@ internal partial class Module
 
 	public static unsafe std.b* Substring(std.b* _this, std.b* _Right, uint _Off, uint _Count)
 	{
-		qo(_Right, _this, _Off, _Count);
+		ConstructString(_Right, _this, _Off, _Count);
 		std.b* result = _Right;
 		return result;
 	}
@@ -825,7 +825,7 @@ internal partial class Module
 	[SpecialName]
 	public static unsafe o* ConstructStdString(o* str)
 	{
-		qo((std.b*)str);
+		ConstructString((std.b*)str);
 		return str;
 	}
 
@@ -893,8 +893,8 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Each round searches again from offset 0 and erases one char at the offset td returns. The
-	/// loop stops when td returns uint.MaxValue. Returns the number of chars erased, which is 0
+	/// Each round searches again from offset 0 and erases one char at the offset FindString returns. The
+	/// loop stops when FindString returns uint.MaxValue. Returns the number of chars erased, which is 0
 	/// when nothing matches.
 	/// </summary>
 	public static unsafe int RemoveChar(o* _this, sbyte ch)
@@ -904,7 +904,7 @@ internal partial class Module
 		num = 0;
 		while (true)
 		{
-			num2 = td((std.b*)_this, ch, 0u);
+			num2 = FindString((std.b*)_this, ch, 0u);
 			if (num2 == 4294967295u)
 			{
 				break;
@@ -930,7 +930,7 @@ internal partial class Module
 
 	public static unsafe void DestroyMap(std.ap* _this)
 	{
-		tk(_this);
+		TidyTree(_this);
 	}
 
 	/// <summary>
@@ -1112,7 +1112,7 @@ internal partial class Module
 		{
 			if (VectorMaxSize(_this) < _Capacity)
 			{
-				un(_this);
+				ThrowVectorLengthError(_this);
 			}
 			else
 			{
@@ -1265,7 +1265,7 @@ internal partial class Module
 				{
 					CopyChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off), (sbyte*)((nint)StringBufferConst(_Right) + (int)_Roff), _Count);
 				}
-				qu(_this, num);
+				SetStringEnd(_this, num);
 			}
 		}
 		std.b* result = _this;
@@ -1395,13 +1395,13 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// The head node at offset 4 comes from uw and is marked nil. Its parent link is the root, its
+	/// The head node at offset 4 comes from BuyNode and is marked nil. Its parent link is the root, its
 	/// left link the leftmost node and its right link the rightmost node. All three point back at
 	/// the head while the tree is empty. Offset 8 is the element count.
 	/// </summary>
 	public static unsafe void TreeInit(std.ap* _this)
 	{
-		*(int*)((nint)_this + 4) = (int)uw(_this);
+		*(int*)((nint)_this + 4) = (int)BuyNode(_this);
 		*TreeIsNil((std.bd._Node*)(*(int*)((nint)_this + 4))) = 1;
 		*(int*)TreeRoot(_this) = *(int*)((nint)_this + 4);
 		*(int*)TreeLeftmost(_this) = *(int*)((nint)_this + 4);
@@ -1450,7 +1450,7 @@ internal partial class Module
 
 	public static unsafe void DestroyRange(std.aq* _this, o* _First, o* _Last)
 	{
-		vq(_First, _Last, (std.bb*)_this);
+		DestroyStdStringRange(_First, _Last, (std.bb*)_this);
 	}
 
 	[SpecialName]
@@ -1791,7 +1791,7 @@ internal partial class Module
 
 	public static unsafe void DestroyNodeValue(std.bd._Node* _this)
 	{
-		vz((std.bl*)((nint)_this + 12));
+		DestroyPair((std.bl*)((nint)_this + 12));
 	}
 
 	public static unsafe std._Nonscalar_ptr_iterator_tag PointerIteratorCategory(o** param0, o** param1)
@@ -2019,7 +2019,7 @@ internal partial class Module
 			uint value = (uint)(*(int*)((nint)_this + 20));
 			if (GrowString(_this, _Newcap, true))
 			{
-				qu(_this, value);
+				SetStringEnd(_this, value);
 			}
 		}
 	}
@@ -2042,7 +2042,7 @@ internal partial class Module
 		}
 		else
 		{
-			num = zb(StringCStr((std.b*)_this), pT);
+			num = ssicmp(StringCStr((std.b*)_this), pT);
 		}
 		byte result = (byte)((num == 0) ? 1 : 0);
 		return result != 0;
@@ -2074,7 +2074,7 @@ internal partial class Module
 			if (GrowString(_this, num, false))
 			{
 				CopyChars((sbyte*)((nint)StringBuffer(_this) + *(int*)((nint)_this + 20)), (sbyte*)((nint)StringBufferConst(_Right) + (int)_Roff), _Count);
-				qu(_this, num);
+				SetStringEnd(_this, num);
 			}
 		}
 		std.b* result = _this;
@@ -2151,7 +2151,7 @@ internal partial class Module
 
 	public static unsafe o* FillVector(std.aq* _this, o* _Ptr, uint _Count, o* _Val)
 	{
-		zf(_Ptr, _Count, _Val, (std.bb*)_this);
+		UninitializedFill(_Ptr, _Count, _Val, (std.bb*)_this);
 		nint num = (nint)_Ptr + (int)(_Count * 28u);
 		return (o*)num;
 	}
@@ -2382,7 +2382,7 @@ internal partial class Module
 
 	public static unsafe o* UninitializedCopy(std.aq* _this, o* _First, o* _Last, o* _Ptr)
 	{
-		o* result = zm(_First, _Last, _Ptr, (std.bb*)_this);
+		o* result = UninitializedCopy(_First, _Last, _Ptr, (std.bb*)_this);
 		return result;
 	}
 
@@ -2437,7 +2437,7 @@ internal partial class Module
 
 	public static unsafe void ConstructStdStringAt(std.bb* _this, o* _Ptr, o* _Val)
 	{
-		zq(_Ptr, _Val);
+		Construct(_Ptr, _Val);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -3139,9 +3139,9 @@ internal partial class Module
 	public static unsafe void ConstructDeclarationCopy(TiXmlDeclaration* _this, TiXmlDeclaration* copy)
 	{
 		acm((TiXmlNode*)_this, 5);
-		qo((std.b*)((nint)_this + 68));
-		qo((std.b*)((nint)_this + 96));
-		qo((std.b*)((nint)_this + 124));
+		ConstructString((std.b*)((nint)_this + 68));
+		ConstructString((std.b*)((nint)_this + 96));
+		ConstructString((std.b*)((nint)_this + 124));
 		CopyDeclarationTo(copy, _this);
 	}
 
@@ -3559,7 +3559,7 @@ internal partial class Module
 
 	public static unsafe void* DeleteLocale(std.locale* _this, uint param1)
 	{
-		wk(_this);
+		DestroyLocale(_this);
 		if ((param1 & 1) != 0)
 		{
 			delete(_this);
@@ -3576,7 +3576,7 @@ internal partial class Module
 
 	public static unsafe std.b* AppendString(std.b* _this, sbyte* _Ptr)
 	{
-		std.b* result = sa(_this, _Ptr, CharLength(_Ptr));
+		std.b* result = AppendString(_this, _Ptr, CharLength(_Ptr));
 		return result;
 	}
 
@@ -3643,7 +3643,7 @@ internal partial class Module
 	{
 		*(int*)_this = _Off;
 		*(long*)((nint)_this + 8) = _Fpz;
-		*(int*)((nint)_this + 16) = ma;
+		*(int*)((nint)_this + 16) = _Stinit;
 		return _this;
 	}
 
@@ -3900,21 +3900,21 @@ internal partial class Module
 
 	public static unsafe std.b* NumpunctGrouping(std.co* _this, std.b* _dummy)
 	{
-		qo(_dummy, (sbyte*)(*(int*)((nint)_this + 8)));
+		ConstructString(_dummy, (sbyte*)(*(int*)((nint)_this + 8)));
 		std.b* result = _dummy;
 		return result;
 	}
 
 	public static unsafe std.b* NumpunctFalseName(std.co* _this, std.b* _dummy)
 	{
-		qo(_dummy, (sbyte*)(*(int*)((nint)_this + 16)));
+		ConstructString(_dummy, (sbyte*)(*(int*)((nint)_this + 16)));
 		std.b* result = _dummy;
 		return result;
 	}
 
 	public static unsafe std.b* NumpunctTrueName(std.co* _this, std.b* _dummy)
 	{
-		qo(_dummy, (sbyte*)(*(int*)((nint)_this + 20)));
+		ConstructString(_dummy, (sbyte*)(*(int*)((nint)_this + 20)));
 		std.b* result = _dummy;
 		return result;
 	}
@@ -3936,7 +3936,7 @@ internal partial class Module
 			{
 				MoveChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off + (int)_Count), (sbyte*)((nint)StringBuffer(_this) + (int)_Off), (uint)(*(int*)((nint)_this + 20)) - _Off);
 				AssignChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off), _Count, _Ch);
-				qu(_this, num);
+				SetStringEnd(_this, num);
 			}
 		}
 		std.b* result = _this;

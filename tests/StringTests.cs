@@ -26,14 +26,14 @@ public unsafe class StringTests
 	public void AssignsAppendsAndInsertsFromItsOwnChars()
 	{
 		std.b* str = Native.Text("abcdef");
-		Module.qt(str, Module.StringAt(str, 2u), 3u);
+		Module.AssignString(str, Module.StringAt(str, 2u), 3u);
 		Assert.Equal("cde", Native.Read(str));
 		// The append grows the string to the heap while its source is the old inline chars.
 		str = Native.Text("0123456789ab");
 		Module.AppendString(str, Module.StringAt(str, 4u));
 		Assert.Equal("0123456789ab456789ab", Native.Read(str));
 		str = Native.Text("abcdef");
-		Module.sb(str, 1u, Module.StringAt(str, 3u), 2u);
+		Module.InsertString(str, 1u, Module.StringAt(str, 3u), 2u);
 		Assert.Equal("adebcdef", Native.Read(str));
 	}
 
@@ -45,8 +45,8 @@ public unsafe class StringTests
 		Assert.Equal("hello world", Native.Read(str));
 		Assert.Equal(9u, Module.FindString(str, Native.C("ld"), 0u, 2u));
 		Assert.Equal(11u, Module.FindString(str, Native.C(""), 11u, 0u));
-		Assert.Equal(10u, Module.td(str, 100, 0u));
-		Assert.Equal(4294967295u, Module.td(str, 104, 1u));
+		Assert.Equal(10u, Module.FindString(str, 100, 0u));
+		Assert.Equal(4294967295u, Module.FindString(str, 104, 1u));
 		Module.EraseString(str, 0u, 1u);
 		Module.EraseString(str, 4u, 100u);
 		Assert.Equal("ello", Native.Read(str));
@@ -86,7 +86,7 @@ public unsafe class StringTests
 		std.b* str = Native.Text("abc");
 		Assert.Throws<ArgumentOutOfRangeException>(() => { Module.StringAtChecked(str, 3u); });
 		Assert.Throws<ArgumentOutOfRangeException>(() => { Module.EraseString(str, 4u, 1u); });
-		Assert.Throws<ArgumentOutOfRangeException>(() => { Module.sb(str, 4u, Native.C("x"), 1u); });
+		Assert.Throws<ArgumentOutOfRangeException>(() => { Module.InsertString(str, 4u, Native.C("x"), 1u); });
 		Assert.Throws<OutOfMemoryException>(() => { Module.ResizeString(str, 4294967288u); });
 		Assert.Equal("abc", Native.Read(str));
 	}
@@ -106,8 +106,8 @@ public unsafe class StringTests
 
 	private static std.bd._Node* Node(std.ap* map, string key)
 	{
-		std.bd._Node* result = Module.uw(map);
-		Module.qo((std.b*)Module.TreeValue(result), Native.Text(key));
+		std.bd._Node* result = Module.BuyNode(map);
+		Module.ConstructString((std.b*)Module.TreeValue(result), Native.Text(key));
 		*(int*)result = *(int*)((nint)map + 4);
 		*(int*)((nint)result + 8) = *(int*)((nint)map + 4);
 		return result;
