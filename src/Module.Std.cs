@@ -276,19 +276,19 @@ internal partial class Module
 	/// <summary>
 	/// eback, gptr and egptr through the get area's pointer slots at 16, 32 and 48.
 	/// </summary>
-	public static unsafe sbyte* aha(std.ab* _this)
+	public static unsafe sbyte* StreamBufEback(std.ab* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 16));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* ahb(std.ab* _this)
+	public static unsafe sbyte* StreamBufGptr(std.ab* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 32));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* ahe(std.ab* _this)
+	public static unsafe sbyte* StreamBufEgptr(std.ab* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 32)) + *(int*)(*(int*)((nint)_this + 48));
 		return (sbyte*)result;
@@ -297,50 +297,50 @@ internal partial class Module
 	/// <summary>
 	/// pbase, pptr and epptr through the put area's pointer slots at 20, 36 and 52.
 	/// </summary>
-	public static unsafe sbyte* ahc(std.ab* _this)
+	public static unsafe sbyte* StreamBufPbase(std.ab* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 20));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* ahd(std.ab* _this)
+	public static unsafe sbyte* StreamBufPptr(std.ab* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 36));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* ahh(std.ab* _this)
+	public static unsafe sbyte* StreamBufEpptr(std.ab* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 36)) + *(int*)(*(int*)((nint)_this + 52));
 		return (sbyte*)result;
 	}
 
-	public static unsafe void ahg(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
+	public static unsafe void StreamBufSetg(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
 	{
 		*(int*)(*(int*)((nint)_this + 16)) = (int)_First;
 		*(int*)(*(int*)((nint)_this + 32)) = (int)_Next;
 		*(int*)(*(int*)((nint)_this + 48)) = (int)(_Last - _Next);
 	}
 
-	public static unsafe void ahk(std.ab* _this, sbyte* _First, sbyte* _Last)
+	public static unsafe void StreamBufSetp(std.ab* _this, sbyte* _First, sbyte* _Last)
 	{
-		ahk(_this, _First, _First, _Last);
+		StreamBufSetp(_this, _First, _First, _Last);
 	}
 
-	public static unsafe void ahk(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
+	public static unsafe void StreamBufSetp(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
 	{
 		*(int*)(*(int*)((nint)_this + 20)) = (int)_First;
 		*(int*)(*(int*)((nint)_this + 36)) = (int)_Next;
 		*(int*)(*(int*)((nint)_this + 52)) = (int)(_Last - _Next);
 	}
 
-	public static unsafe void ahf(std.ab* _this, int _Off)
+	public static unsafe void StreamBufGbump(std.ab* _this, int _Off)
 	{
 		*(int*)(*(int*)((nint)_this + 32)) += _Off;
 		*(int*)(*(int*)((nint)_this + 48)) -= _Off;
 	}
 
-	public static unsafe void ahj(std.ab* _this, int _Off)
+	public static unsafe void StreamBufPbump(std.ab* _this, int _Off)
 	{
 		*(int*)(*(int*)((nint)_this + 36)) += _Off;
 		*(int*)(*(int*)((nint)_this + 52)) -= _Off;
@@ -350,44 +350,44 @@ internal partial class Module
 	/// The buffer's text: when it writes (mode bit 2 clear), from the put area's start to the
 	/// further of the put position and the mark at +60; else the get area; else nothing.
 	/// </summary>
-	public static unsafe void ahn(std.cn* _this, std.b* _Out)
+	public static unsafe void StringBufStr(std.cn* _this, std.b* _Out)
 	{
 		ConstructString(_Out);
 		std.ab* ptr = (std.ab*)_this;
-		if ((*(int*)((nint)_this + 64) & 2) == 0 && ahd(ptr) != null)
+		if ((*(int*)((nint)_this + 64) & 2) == 0 && StreamBufPptr(ptr) != null)
 		{
-			sbyte* end = ((uint)(*(int*)((nint)_this + 60)) < (nuint)ahd(ptr)) ? ahd(ptr) : (sbyte*)(*(int*)((nint)_this + 60));
-			AssignString(_Out, ahc(ptr), (uint)(end - ahc(ptr)));
+			sbyte* end = ((uint)(*(int*)((nint)_this + 60)) < (nuint)StreamBufPptr(ptr)) ? StreamBufPptr(ptr) : (sbyte*)(*(int*)((nint)_this + 60));
+			AssignString(_Out, StreamBufPbase(ptr), (uint)(end - StreamBufPbase(ptr)));
 		}
-		else if ((*(int*)((nint)_this + 64) & 4) == 0 && ahb(ptr) != null)
+		else if ((*(int*)((nint)_this + 64) & 4) == 0 && StreamBufGptr(ptr) != null)
 		{
-			AssignString(_Out, aha(ptr), (uint)(ahe(ptr) - aha(ptr)));
+			AssignString(_Out, StreamBufEback(ptr), (uint)(StreamBufEgptr(ptr) - StreamBufEback(ptr)));
 		}
 	}
 
-	public static unsafe sbyte aiy(std.aa* _this, sbyte _Byte)
+	public static unsafe sbyte StreamWiden(std.aa* _this, sbyte _Byte)
 	{
 		sbyte result = _Byte;
 		return result;
 	}
 
-	public static unsafe void afk(std.k* _this)
+	public static unsafe void DestroyBasicIStream(std.k* _this)
 	{
 	}
 
-	public static unsafe void afn(std.aa* _this)
+	public static unsafe void DestroyBasicIos(std.aa* _this)
 	{
 		DestroyIosBase((std.ios_base*)_this);
 	}
 
-	public static unsafe void age(std.cg* _this)
+	public static unsafe void DestroyBasicStringStream(std.cg* _this)
 	{
 	}
 
 	/// <summary>
 	/// The ostream at +0 has its basic_ios at +4.
 	/// </summary>
-	public static unsafe void alp(std.m._Sentry_base* _this)
+	public static unsafe void DestroySentryBase(std.m._Sentry_base* _this)
 	{
 		std.ab* ptr = StreamBuffer((std.aa*)(*(int*)_this + 4));
 		if (ptr != null)

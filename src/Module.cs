@@ -3036,8 +3036,8 @@ internal partial class Module
 
 	public static unsafe void DestroyStringStream(std.cg* _this)
 	{
-		age((std.cg*)((nint)_this + 76));
-		afn((std.aa*)((nint)_this + 76));
+		DestroyBasicStringStream((std.cg*)((nint)_this + 76));
+		DestroyBasicIos((std.aa*)((nint)_this + 76));
 	}
 
 	public static unsafe void ConstructDocumentCopy(TiXmlDocument* this1, TiXmlDocument* copy)
@@ -3447,39 +3447,39 @@ internal partial class Module
 
 	public static unsafe std.b* StringStreamStr(std.cg* _this, std.b* _dummy)
 	{
-		ahn((std.cn*)((nint)_this + 4), _dummy);
+		StringBufStr((std.cn*)((nint)_this + 4), _dummy);
 		std.b* result = _dummy;
 		return result;
 	}
 
 	/// <summary>
-	/// Returns EndOfFile when ahb gives null, when bit 4 of the mode at offset 64 is set, or when
-	/// neither ahd nor offset 60 lies past ahb. Otherwise offset 60 is first raised to ahd if it is
-	/// behind, and then becomes the end passed to ahg.
+	/// Returns EndOfFile when StreamBufGptr gives null, when bit 4 of the mode at offset 64 is set, or when
+	/// neither StreamBufPptr nor offset 60 lies past StreamBufGptr. Otherwise offset 60 is first raised to StreamBufPptr if it is
+	/// behind, and then becomes the end passed to StreamBufSetg.
 	/// </summary>
 	public static unsafe int StringBufUnderflow(std.cn* _this)
 	{
 		int result;
-		if (ahb((std.ab*)_this) == null)
+		if (StreamBufGptr((std.ab*)_this) == null)
 		{
 			result = EndOfFile();
 		}
-		else if ((nuint)ahb((std.ab*)_this) < (nuint)ahe((std.ab*)_this))
+		else if ((nuint)StreamBufGptr((std.ab*)_this) < (nuint)StreamBufEgptr((std.ab*)_this))
 		{
-			result = ToIntType(ahb((std.ab*)_this));
+			result = ToIntType(StreamBufGptr((std.ab*)_this));
 		}
-		else if ((*(int*)((nint)_this + 64) & 4) != 0 || ahd((std.ab*)_this) == null || (nuint)ahd((std.ab*)_this) <= (nuint)ahb((std.ab*)_this) && !((uint)(*(int*)((nint)_this + 60)) > (nuint)ahb((std.ab*)_this)))
+		else if ((*(int*)((nint)_this + 64) & 4) != 0 || StreamBufPptr((std.ab*)_this) == null || (nuint)StreamBufPptr((std.ab*)_this) <= (nuint)StreamBufGptr((std.ab*)_this) && !((uint)(*(int*)((nint)_this + 60)) > (nuint)StreamBufGptr((std.ab*)_this)))
 		{
 			result = EndOfFile();
 		}
 		else
 		{
-			if (!((uint)(*(int*)((nint)_this + 60)) >= (nuint)ahd((std.ab*)_this)))
+			if (!((uint)(*(int*)((nint)_this + 60)) >= (nuint)StreamBufPptr((std.ab*)_this)))
 			{
-				*(int*)((nint)_this + 60) = (int)ahd((std.ab*)_this);
+				*(int*)((nint)_this + 60) = (int)StreamBufPptr((std.ab*)_this);
 			}
-			ahg((std.ab*)_this, aha((std.ab*)_this), ahb((std.ab*)_this), (sbyte*)(*(int*)((nint)_this + 60)));
-			result = ToIntType(ahb((std.ab*)_this));
+			StreamBufSetg((std.ab*)_this, StreamBufEback((std.ab*)_this), StreamBufGptr((std.ab*)_this), (sbyte*)(*(int*)((nint)_this + 60)));
+			result = ToIntType(StreamBufGptr((std.ab*)_this));
 		}
 		return result;
 	}
@@ -3492,32 +3492,32 @@ internal partial class Module
 	/// </summary>
 	public static unsafe std.z* StringBufSeekOff(std.cn* _this, std.z* _ReturnValue, int _Off, int _Way, int _Which)
 	{
-		// The mark at offset 60 is raised to ahd first, so seeks can reach data written since it
+		// The mark at offset 60 is raised to StreamBufPptr first, so seeks can reach data written since it
 		// was last updated.
-		if (ahd((std.ab*)_this) != null && !((uint)(*(int*)((nint)_this + 60)) >= (nuint)ahd((std.ab*)_this)))
+		if (StreamBufPptr((std.ab*)_this) != null && !((uint)(*(int*)((nint)_this + 60)) >= (nuint)StreamBufPptr((std.ab*)_this)))
 		{
-			*(int*)((nint)_this + 60) = (int)ahd((std.ab*)_this);
+			*(int*)((nint)_this + 60) = (int)StreamBufPptr((std.ab*)_this);
 		}
-		if ((_Which & 1) != 0 && ahb((std.ab*)_this) != null)
+		if ((_Which & 1) != 0 && StreamBufGptr((std.ab*)_this) != null)
 		{
 			if (_Way == 2)
 			{
-				_Off += (int)(*(int*)((nint)_this + 60) - (nint)aha((std.ab*)_this));
+				_Off += (int)(*(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this));
 			}
 			else if (_Way == 1 && (_Which & 2) == 0)
 			{
-				_Off += (int)((nint)ahb((std.ab*)_this) - (nint)aha((std.ab*)_this));
+				_Off += (int)((nint)StreamBufGptr((std.ab*)_this) - (nint)StreamBufEback((std.ab*)_this));
 			}
 			else if (_Way != 0)
 			{
 				_Off = -1;
 			}
-			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)aha((std.ab*)_this)))
+			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this)))
 			{
-				ahf((std.ab*)_this, (int)((nint)aha((std.ab*)_this) - (nint)ahb((std.ab*)_this) + _Off));
-				if ((_Which & 2) != 0 && ahd((std.ab*)_this) != null)
+				StreamBufGbump((std.ab*)_this, (int)((nint)StreamBufEback((std.ab*)_this) - (nint)StreamBufGptr((std.ab*)_this) + _Off));
+				if ((_Which & 2) != 0 && StreamBufPptr((std.ab*)_this) != null)
 				{
-					ahk((std.ab*)_this, ahc((std.ab*)_this), ahb((std.ab*)_this), ahh((std.ab*)_this));
+					StreamBufSetp((std.ab*)_this, StreamBufPbase((std.ab*)_this), StreamBufGptr((std.ab*)_this), StreamBufEpptr((std.ab*)_this));
 				}
 			}
 			else
@@ -3525,23 +3525,23 @@ internal partial class Module
 				_Off = -1;
 			}
 		}
-		else if ((_Which & 2) != 0 && ahd((std.ab*)_this) != null)
+		else if ((_Which & 2) != 0 && StreamBufPptr((std.ab*)_this) != null)
 		{
 			if (_Way == 2)
 			{
-				_Off += (int)(*(int*)((nint)_this + 60) - (nint)aha((std.ab*)_this));
+				_Off += (int)(*(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this));
 			}
 			else if (_Way == 1)
 			{
-				_Off += (int)((nint)ahd((std.ab*)_this) - (nint)aha((std.ab*)_this));
+				_Off += (int)((nint)StreamBufPptr((std.ab*)_this) - (nint)StreamBufEback((std.ab*)_this));
 			}
 			else if (_Way != 0)
 			{
 				_Off = -1;
 			}
-			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)aha((std.ab*)_this)))
+			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this)))
 			{
-				ahj((std.ab*)_this, (int)((nint)aha((std.ab*)_this) - (nint)ahd((std.ab*)_this) + _Off));
+				StreamBufPbump((std.ab*)_this, (int)((nint)StreamBufEback((std.ab*)_this) - (nint)StreamBufPptr((std.ab*)_this) + _Off));
 			}
 			else
 			{
@@ -3570,8 +3570,8 @@ internal partial class Module
 
 	public static unsafe void DestroyIStream(std.k* _this)
 	{
-		afk((std.k*)((nint)_this + 4));
-		afn((std.aa*)((nint)_this + 4));
+		DestroyBasicIStream((std.k*)((nint)_this + 4));
+		DestroyBasicIos((std.aa*)((nint)_this + 4));
 	}
 
 	public static unsafe std.b* AppendString(std.b* _this, sbyte* _Ptr)
@@ -3618,18 +3618,18 @@ internal partial class Module
 		if ((*(int*)((nint)_this + 64) & 1) != 0)
 		{
 			sbyte* pointer;
-			if (ahd((std.ab*)_this) != null)
+			if (StreamBufPptr((std.ab*)_this) != null)
 			{
-				pointer = ahh((std.ab*)_this);
+				pointer = StreamBufEpptr((std.ab*)_this);
 			}
 			else
 			{
-				pointer = ahe((std.ab*)_this);
+				pointer = StreamBufEgptr((std.ab*)_this);
 			}
-			DeallocateChars((std.w*)((nint)_this + 68), aha((std.ab*)_this), (uint)(int)((nint)pointer - (nint)aha((std.ab*)_this)));
+			DeallocateChars((std.w*)((nint)_this + 68), StreamBufEback((std.ab*)_this), (uint)(int)((nint)pointer - (nint)StreamBufEback((std.ab*)_this)));
 		}
-		ahg((std.ab*)_this, null, null, null);
-		ahk((std.ab*)_this, null, null);
+		StreamBufSetg((std.ab*)_this, null, null, null);
+		StreamBufSetp((std.ab*)_this, null, null);
 		*(int*)((nint)_this + 60) = 0;
 		*(int*)((nint)_this + 64) = *(int*)((nint)_this + 64) & -2;
 	}
@@ -3690,7 +3690,7 @@ internal partial class Module
 		InitIosBase((std.ios_base*)_this);
 		*(int*)((nint)_this + 40) = (int)_Strbuf;
 		*(int*)((nint)_this + 44) = 0;
-		*(sbyte*)((nint)_this + 48) = aiy(_this, 32);
+		*(sbyte*)((nint)_this + 48) = StreamWiden(_this, 32);
 		if (*(int*)((nint)_this + 40) == 0)
 		{
 			SetState(_this, 4, false);
@@ -3713,7 +3713,7 @@ internal partial class Module
 	/// <summary>
 	/// Offset 60 marks the end of the written data and offset 64 holds the mode bits. A copy of
 	/// _Ptr is made only when _Count is nonzero and bits 2 and 4 are not both set. With bit 4
-	/// clear, ahg is set over the copy; with bit 2 clear, ahk is. Bit 1 then marks the copy as
+	/// clear, StreamBufSetg is set over the copy; with bit 2 clear, StreamBufSetp is. Bit 1 then marks the copy as
 	/// owned, and StringBufTidy checks that bit before freeing.
 	/// </summary>
 	public static unsafe void StringBufInit(std.cn* _this, sbyte* _Ptr, uint _Count, int _State)
@@ -3727,14 +3727,14 @@ internal partial class Module
 			*(int*)((nint)_this + 60) = (int)((nint)ptr + (int)_Count);
 			if ((*(int*)((nint)_this + 64) & 4) == 0)
 			{
-				ahg((std.ab*)_this, ptr, ptr, ptr + (int)_Count);
+				StreamBufSetg((std.ab*)_this, ptr, ptr, ptr + (int)_Count);
 			}
 			if ((*(int*)((nint)_this + 64) & 2) == 0)
 			{
-				ahk((std.ab*)_this, ptr, ptr + (int)_Count);
-				if (ahb((std.ab*)_this) == null)
+				StreamBufSetp((std.ab*)_this, ptr, ptr + (int)_Count);
+				if (StreamBufGptr((std.ab*)_this) == null)
 				{
-					ahg((std.ab*)_this, ptr, null, ptr);
+					StreamBufSetg((std.ab*)_this, ptr, null, ptr);
 				}
 			}
 			*(int*)((nint)_this + 64) |= 1;
@@ -3945,7 +3945,7 @@ internal partial class Module
 
 	/// <summary>
 	/// The pointer slots at 16, 20, 32, 36, 48 and 52 are aimed at slots inside the same object (8,
-	/// 12, 24, 28, 40 and 44). The object must not be copied bytewise after this. ahk and ahg are
+	/// 12, 24, 28, 40 and 44). The object must not be copied bytewise after this. StreamBufSetp and StreamBufSetg are
 	/// then called with nulls.
 	/// </summary>
 	public static unsafe void StreamBufInit(std.ab* _this)
@@ -3956,8 +3956,8 @@ internal partial class Module
 		*(int*)((nint)_this + 36) = (int)((nint)_this + 28);
 		*(int*)((nint)_this + 48) = (int)((nint)_this + 40);
 		*(int*)((nint)_this + 52) = (int)((nint)_this + 44);
-		ahk(_this, null, null);
-		ahg(_this, null, null, null);
+		StreamBufSetp(_this, null, null);
+		StreamBufSetg(_this, null, null, null);
 	}
 
 	public static unsafe std.cl* StreambufIteratorDereference(std.cl* _this)
@@ -4011,7 +4011,7 @@ internal partial class Module
 
 	public static unsafe void DestroyOStreamSentry(std.m.sentry* _this)
 	{
-		alp((std.m._Sentry_base*)_this);
+		DestroySentryBase((std.m._Sentry_base*)_this);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
