@@ -20,14 +20,14 @@ internal partial class Module
 	/// <summary>
 	/// True: text loses leading and trailing whitespace and each run inside it becomes one space.
 	/// </summary>
-	public static bool lp = true;
+	public static bool condenseWhiteSpace = true;
 
 	/// <summary>
 	/// A node's common part: null links, the type (0, a document, when none is given), an empty value
 	/// string at +32.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void acm(TiXmlNode* _this, int type = 0)
+	public static unsafe void ConstructNode(TiXmlNode* _this, int type = 0)
 	{
 		memset(_this, 0, 68u);
 		*(int*)((nint)_this + 20) = type;
@@ -40,7 +40,7 @@ internal partial class Module
 	[SpecialName]
 	public static unsafe TiXmlDocument* ConstructDocument(TiXmlDocument* _this)
 	{
-		acm((TiXmlNode*)_this);
+		ConstructNode((TiXmlNode*)_this);
 		*(byte*)((nint)_this + 68) = 0;
 		*(int*)((nint)_this + 104) = 4;
 		return _this;
@@ -50,9 +50,9 @@ internal partial class Module
 	/// An empty element: the attribute set at +68 is a sentinel whose links point at itself.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void ada(TiXmlElement* _this)
+	public static unsafe void ConstructElement(TiXmlElement* _this)
 	{
-		acm((TiXmlNode*)_this, 1);
+		ConstructNode((TiXmlNode*)_this, 1);
 		TiXmlAttribute* ptr = (TiXmlAttribute*)((nint)_this + 68);
 		memset(ptr, 0, 84u);
 		ConstructString(AttributeNameString(ptr));
@@ -69,10 +69,10 @@ internal partial class Module
 		TiXmlNode* ptr = (TiXmlNode*)@new((type == 1 || type == 5) ? 152u : 72u);
 		if (type == 1)
 		{
-			ada((TiXmlElement*)ptr);
+			ConstructElement((TiXmlElement*)ptr);
 			return ptr;
 		}
-		acm(ptr, type);
+		ConstructNode(ptr, type);
 		*(byte*)((nint)ptr + 68) = 0;
 		if (type == 5)
 		{
@@ -122,7 +122,7 @@ internal partial class Module
 	/// <summary>
 	/// Copies the node, the attributes and copies of the children.
 	/// </summary>
-	public static unsafe void adj(TiXmlElement* from, TiXmlElement* to)
+	public static unsafe void CopyElementTo(TiXmlElement* from, TiXmlElement* to)
 	{
 		CopyNodeTo((TiXmlNode*)from, (TiXmlNode*)to);
 		for (TiXmlAttribute* ptr = FirstAttribute((TiXmlAttributeSet*)((nint)from + 68)); ptr != null; ptr = NextAttribute(ptr))
@@ -137,7 +137,7 @@ internal partial class Module
 	/// <summary>
 	/// Copies the node, the error flag, the tab size and copies of the children.
 	/// </summary>
-	public static unsafe void ads(TiXmlDocument* from, TiXmlDocument* to)
+	public static unsafe void CopyDocumentTo(TiXmlDocument* from, TiXmlDocument* to)
 	{
 		CopyNodeTo((TiXmlNode*)from, (TiXmlNode*)to);
 		*(byte*)((nint)to + 68) = *(byte*)((nint)from + 68);
@@ -157,7 +157,7 @@ internal partial class Module
 			{
 			case 1:
 				LinkEndChild(to, copy);
-				adj((TiXmlElement*)ptr, (TiXmlElement*)copy);
+				CopyElementTo((TiXmlElement*)ptr, (TiXmlElement*)copy);
 				continue;
 			case 2:
 				CopyCommentTo((TiXmlComment*)ptr, (TiXmlComment*)copy);
@@ -176,13 +176,13 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe void abh(TiXmlAttribute* _this)
+	public static unsafe void DestroyAttribute(TiXmlAttribute* _this)
 	{
 		DestroyString(AttributeNameString(_this));
 		DestroyString(AttributeValueString(_this));
 	}
 
-	public static unsafe TiXmlAttribute* abj(TiXmlAttributeSet* _this, sbyte* name)
+	public static unsafe TiXmlAttribute* FindAttribute(TiXmlAttributeSet* _this, sbyte* name)
 	{
 		for (int num = *(int*)((nint)_this + 80); num != (int)_this; num = *(int*)(num + 80))
 		{
@@ -194,22 +194,22 @@ internal partial class Module
 		return null;
 	}
 
-	public static unsafe TiXmlAttribute* anq(TiXmlAttributeSet* _this, std.b* name)
+	public static unsafe TiXmlAttribute* FindAttributeConst(TiXmlAttributeSet* _this, std.b* name)
 	{
-		TiXmlAttribute* result = abj(_this, StringCStr(name));
+		TiXmlAttribute* result = FindAttribute(_this, StringCStr(name));
 		return result;
 	}
 
-	public static unsafe sbyte* adb(TiXmlElement* _this, sbyte* name)
+	public static unsafe sbyte* GetAttribute(TiXmlElement* _this, sbyte* name)
 	{
-		TiXmlAttribute* ptr = abj((TiXmlAttributeSet*)((nint)_this + 68), name);
+		TiXmlAttribute* ptr = FindAttribute((TiXmlAttributeSet*)((nint)_this + 68), name);
 		sbyte* result = (ptr != null) ? AttributeValue(ptr) : null;
 		return result;
 	}
 
-	public static unsafe std.b* adb(TiXmlElement* _this, std.b* name)
+	public static unsafe std.b* GetAttribute(TiXmlElement* _this, std.b* name)
 	{
-		TiXmlAttribute* ptr = anq((TiXmlAttributeSet*)((nint)_this + 68), name);
+		TiXmlAttribute* ptr = FindAttributeConst((TiXmlAttributeSet*)((nint)_this + 68), name);
 		std.b* result = (ptr != null) ? AttributeValueString(ptr) : null;
 		return result;
 	}
@@ -217,7 +217,7 @@ internal partial class Module
 	/// <summary>
 	/// 0 with the number stored when the value begins with one, else 2.
 	/// </summary>
-	public static unsafe int ady(TiXmlAttribute* _this, int* ival)
+	public static unsafe int QueryIntValue(TiXmlAttribute* _this, int* ival)
 	{
 		if (!StartsWithNumber(AttributeValue(_this), false))
 		{
@@ -227,7 +227,7 @@ internal partial class Module
 		return 0;
 	}
 
-	public static unsafe int adz(TiXmlAttribute* _this, double* dval)
+	public static unsafe int QueryDoubleValue(TiXmlAttribute* _this, double* dval)
 	{
 		if (!StartsWithNumber(AttributeValue(_this), true))
 		{
@@ -274,43 +274,43 @@ internal partial class Module
 		return null;
 	}
 
-	public static unsafe TiXmlNode* anh(TiXmlNode* _this, sbyte* _value)
+	public static unsafe TiXmlNode* FirstChildConst(TiXmlNode* _this, sbyte* _value)
 	{
 		TiXmlNode* result = FindSibling(FirstChild(_this), -1, _value);
 		return result;
 	}
 
-	public static unsafe TiXmlNode* ani(TiXmlNode* _this, sbyte* _value)
+	public static unsafe TiXmlNode* NextSiblingConst(TiXmlNode* _this, sbyte* _value)
 	{
 		TiXmlNode* result = FindSibling(NextSibling(_this), -1, _value);
 		return result;
 	}
 
-	public static unsafe TiXmlElement* anj(TiXmlNode* _this)
+	public static unsafe TiXmlElement* FirstChildElementConst(TiXmlNode* _this)
 	{
 		TiXmlElement* result = (TiXmlElement*)FindSibling(FirstChild(_this), 1, null);
 		return result;
 	}
 
-	public static unsafe TiXmlElement* ann(TiXmlNode* _this, sbyte* _value)
+	public static unsafe TiXmlElement* FirstChildElementConst(TiXmlNode* _this, sbyte* _value)
 	{
 		TiXmlElement* result = (TiXmlElement*)FindSibling(FirstChild(_this), 1, _value);
 		return result;
 	}
 
-	public static unsafe TiXmlElement* anl(TiXmlNode* _this)
+	public static unsafe TiXmlElement* NextSiblingElementConst(TiXmlNode* _this)
 	{
 		TiXmlElement* result = (TiXmlElement*)FindSibling(NextSibling(_this), 1, null);
 		return result;
 	}
 
-	public static unsafe TiXmlElement* anm(TiXmlNode* _this, sbyte* _value)
+	public static unsafe TiXmlElement* NextSiblingElementConst(TiXmlNode* _this, sbyte* _value)
 	{
 		TiXmlElement* result = (TiXmlElement*)FindSibling(NextSibling(_this), 1, _value);
 		return result;
 	}
 
-	public static unsafe TiXmlDocument* ano(TiXmlNode* _this)
+	public static unsafe TiXmlDocument* GetDocumentConst(TiXmlNode* _this)
 	{
 		for (; _this != null; _this = (TiXmlNode*)(*(int*)((nint)_this + 16)))
 		{
@@ -341,7 +341,7 @@ internal partial class Module
 	/// and gives false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool adq(TiXmlDocument* _this, sbyte* filename, int encoding)
+	public static unsafe bool LoadFile(TiXmlDocument* _this, sbyte* filename, int encoding)
 	{
 		SetString((std.b*)((nint)_this + 32), filename);
 		*(int*)((nint)_this + 24) = 0;
@@ -464,7 +464,7 @@ internal partial class Module
 	/// name="value", the value with entities, to the file and to the string at address str when
 	/// they are not null.
 	/// </summary>
-	public static unsafe void abf(TiXmlAttribute* _this, _iobuf* cfile, int depth, int str)
+	public static unsafe void PrintAttribute(TiXmlAttribute* _this, _iobuf* cfile, int depth, int str)
 	{
 		PutText(cfile, (std.b*)str, Chars(AttributeName(_this)) + "=\"", false);
 		PutText(cfile, (std.b*)str, Chars(AttributeValue(_this)), true);
@@ -539,7 +539,7 @@ internal partial class Module
 	/// False when the file can't be written.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool xh(TiXmlDocument* _this, sbyte* filename)
+	public static unsafe bool SaveFile(TiXmlDocument* _this, sbyte* filename)
 	{
 		sbyte* mode = stackalloc sbyte[] { 119, 0 };
 		_iobuf* file = fopen(filename, mode);

@@ -1939,33 +1939,33 @@ internal partial class Module
 
 	public static unsafe TiXmlNode* FirstChild(TiXmlNode* _this, sbyte* _value)
 	{
-		TiXmlNode* result = anh(_this, _value);
+		TiXmlNode* result = FirstChildConst(_this, _value);
 		return result;
 	}
 
 	public static unsafe TiXmlNode* NextSibling(TiXmlNode* _this, sbyte* _next)
 	{
-		TiXmlNode* result = ani(_this, _next);
+		TiXmlNode* result = NextSiblingConst(_this, _next);
 		return result;
 	}
 
 	public static unsafe TiXmlElement* FirstChildElement(TiXmlNode* _this)
 	{
-		TiXmlElement* result = anj(_this);
+		TiXmlElement* result = FirstChildElementConst(_this);
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool LoadFile(TiXmlDocument* _this, std.b* filename, int encoding)
 	{
-		bool result = adq(_this, StringCStr(filename), encoding);
+		bool result = LoadFile(_this, StringCStr(filename), encoding);
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool SaveFile(TiXmlDocument* _this, std.b* filename)
 	{
-		bool result = xh(_this, StringCStr(filename));
+		bool result = SaveFile(_this, StringCStr(filename));
 		return result;
 	}
 
@@ -2669,19 +2669,19 @@ internal partial class Module
 
 	public static unsafe TiXmlElement* NextSiblingElement(TiXmlNode* _this)
 	{
-		TiXmlElement* result = anl(_this);
+		TiXmlElement* result = NextSiblingElementConst(_this);
 		return result;
 	}
 
 	public static unsafe TiXmlElement* NextSiblingElement(TiXmlNode* _this, sbyte* _next)
 	{
-		TiXmlElement* result = anm(_this, _next);
+		TiXmlElement* result = NextSiblingElementConst(_this, _next);
 		return result;
 	}
 
 	public static unsafe TiXmlElement* FirstChildElement(TiXmlNode* _this, sbyte* _value)
 	{
-		TiXmlElement* result = ann(_this, _value);
+		TiXmlElement* result = FirstChildElementConst(_this, _value);
 		return result;
 	}
 
@@ -2693,7 +2693,7 @@ internal partial class Module
 
 	public static unsafe TiXmlDocument* GetDocument(TiXmlNode* _this)
 	{
-		TiXmlDocument* result = ano(_this);
+		TiXmlDocument* result = GetDocumentConst(_this);
 		return result;
 	}
 
@@ -2727,7 +2727,7 @@ internal partial class Module
 
 	public static unsafe void PrintAttribute(TiXmlAttribute* _this, _iobuf* cfile, int depth)
 	{
-		abf(_this, cfile, depth, 0);
+		PrintAttribute(_this, cfile, depth, 0);
 	}
 
 	/// <summary>
@@ -2764,7 +2764,7 @@ internal partial class Module
 
 	public static unsafe TiXmlAttribute* FindAttribute(TiXmlAttributeSet* _this, std.b* _name)
 	{
-		TiXmlAttribute* result = anq(_this, _name);
+		TiXmlAttribute* result = FindAttributeConst(_this, _name);
 		return result;
 	}
 
@@ -2878,19 +2878,19 @@ internal partial class Module
 		TiXmlNode* result;
 		if (previous == null)
 		{
-			result = anh(_this, value);
+			result = FirstChildConst(_this, value);
 		}
 		else
 		{
-			result = ani(previous, value);
+			result = NextSiblingConst(previous, value);
 		}
 		return result;
 	}
 
 	public static unsafe void ConstructElementCopy(TiXmlElement* _this, TiXmlElement* @base)
 	{
-		ada(_this);
-		adj(@base, _this);
+		ConstructElement(_this);
+		CopyElementTo(@base, _this);
 	}
 
 	/// <summary>
@@ -2900,7 +2900,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe sbyte* GetAttribute(TiXmlElement* _this, sbyte* name, int* i)
 	{
-		sbyte* ptr = adb(_this, name);
+		sbyte* ptr = GetAttribute(_this, name);
 		if (i != null)
 		{
 			if (ptr != null)
@@ -2918,7 +2918,7 @@ internal partial class Module
 
 	public static unsafe std.b* GetAttribute(TiXmlElement* _this, std.b* name, int* i)
 	{
-		std.b* ptr = adb(_this, name);
+		std.b* ptr = GetAttribute(_this, name);
 		if (i != null)
 		{
 			if (ptr != null)
@@ -2936,7 +2936,7 @@ internal partial class Module
 
 	public static unsafe sbyte* GetAttribute(TiXmlElement* _this, sbyte* name, double* d)
 	{
-		sbyte* ptr = adb(_this, name);
+		sbyte* ptr = GetAttribute(_this, name);
 		if (d != null)
 		{
 			if (ptr != null)
@@ -2954,7 +2954,7 @@ internal partial class Module
 
 	public static unsafe std.b* GetAttribute(TiXmlElement* _this, std.b* name, double* d)
 	{
-		std.b* ptr = adb(_this, name);
+		std.b* ptr = GetAttribute(_this, name);
 		if (d != null)
 		{
 			if (ptr != null)
@@ -2972,11 +2972,11 @@ internal partial class Module
 
 	/// <summary>
 	/// The attribute set sits at offset 68 of the element. Returns 1 when no attribute has this
-	/// name; otherwise returns the result of ady.
+	/// name; otherwise returns the result of QueryIntValue.
 	/// </summary>
 	public static unsafe int QueryIntAttribute(TiXmlElement* _this, sbyte* name, int* _value)
 	{
-		TiXmlAttribute* attrib = abj((TiXmlAttributeSet*)((nint)_this + 68), name);
+		TiXmlAttribute* attrib = FindAttribute((TiXmlAttributeSet*)((nint)_this + 68), name);
 		int result;
 		if (attrib == null)
 		{
@@ -2984,14 +2984,14 @@ internal partial class Module
 		}
 		else
 		{
-			result = ady(attrib, _value);
+			result = QueryIntValue(attrib, _value);
 		}
 		return result;
 	}
 
 	public static unsafe int QueryIntAttribute(TiXmlElement* _this, std.b* name, int* _value)
 	{
-		TiXmlAttribute* attrib = anq((TiXmlAttributeSet*)((nint)_this + 68), name);
+		TiXmlAttribute* attrib = FindAttributeConst((TiXmlAttributeSet*)((nint)_this + 68), name);
 		int result;
 		if (attrib == null)
 		{
@@ -2999,14 +2999,14 @@ internal partial class Module
 		}
 		else
 		{
-			result = ady(attrib, _value);
+			result = QueryIntValue(attrib, _value);
 		}
 		return result;
 	}
 
 	public static unsafe int QueryDoubleAttribute(TiXmlElement* _this, sbyte* name, double* _value)
 	{
-		TiXmlAttribute* attrib = abj((TiXmlAttributeSet*)((nint)_this + 68), name);
+		TiXmlAttribute* attrib = FindAttribute((TiXmlAttributeSet*)((nint)_this + 68), name);
 		int result;
 		if (attrib == null)
 		{
@@ -3014,14 +3014,14 @@ internal partial class Module
 		}
 		else
 		{
-			result = adz(attrib, _value);
+			result = QueryDoubleValue(attrib, _value);
 		}
 		return result;
 	}
 
 	public static unsafe int QueryDoubleAttribute(TiXmlElement* _this, std.b* name, double* _value)
 	{
-		TiXmlAttribute* attrib = anq((TiXmlAttributeSet*)((nint)_this + 68), name);
+		TiXmlAttribute* attrib = FindAttributeConst((TiXmlAttributeSet*)((nint)_this + 68), name);
 		int result;
 		if (attrib == null)
 		{
@@ -3029,7 +3029,7 @@ internal partial class Module
 		}
 		else
 		{
-			result = adz(attrib, _value);
+			result = QueryDoubleValue(attrib, _value);
 		}
 		return result;
 	}
@@ -3042,8 +3042,8 @@ internal partial class Module
 
 	public static unsafe void ConstructDocumentCopy(TiXmlDocument* this1, TiXmlDocument* copy)
 	{
-		acm((TiXmlNode*)this1);
-		ads(copy, this1);
+		ConstructNode((TiXmlNode*)this1);
+		CopyDocumentTo(copy, this1);
 	}
 
 	/// <summary>
@@ -3052,14 +3052,14 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool LoadFile(TiXmlDocument* _this, int encoding)
 	{
-		bool result = adq(_this, NodeValue((TiXmlNode*)_this), encoding);
+		bool result = LoadFile(_this, NodeValue((TiXmlNode*)_this), encoding);
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool SaveFile(TiXmlDocument* _this)
 	{
-		bool result = xh(_this, NodeValue((TiXmlNode*)_this));
+		bool result = SaveFile(_this, NodeValue((TiXmlNode*)_this));
 		return result;
 	}
 
@@ -3109,12 +3109,12 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// acm runs first because CopyNodeTo assigns into the target's value string, which must already
+	/// ConstructNode runs first because CopyNodeTo assigns into the target's value string, which must already
 	/// be constructed.
 	/// </summary>
 	public static unsafe void ConstructCommentCopy(TiXmlComment* _this, TiXmlComment* @base)
 	{
-		acm((TiXmlNode*)_this, 2);
+		ConstructNode((TiXmlNode*)_this, 2);
 		CopyCommentTo(@base, _this);
 	}
 
@@ -3133,12 +3133,12 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// acm and qo run first because CopyNodeTo and SetString assign into the target's strings, which
+	/// ConstructNode and ConstructString run first because CopyNodeTo and SetString assign into the target's strings, which
 	/// must already be constructed.
 	/// </summary>
 	public static unsafe void ConstructDeclarationCopy(TiXmlDeclaration* _this, TiXmlDeclaration* copy)
 	{
-		acm((TiXmlNode*)_this, 5);
+		ConstructNode((TiXmlNode*)_this, 5);
 		ConstructString((std.b*)((nint)_this + 68));
 		ConstructString((std.b*)((nint)_this + 96));
 		ConstructString((std.b*)((nint)_this + 124));
@@ -3163,7 +3163,7 @@ internal partial class Module
 
 	public static unsafe void DestroyAttributeSet(TiXmlAttributeSet* _this)
 	{
-		abh((TiXmlAttribute*)_this);
+		DestroyAttribute((TiXmlAttribute*)_this);
 	}
 
 	/// <summary>
@@ -4017,7 +4017,7 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static bool IsWhiteSpaceCondensed()
 	{
-		bool result = lp;
+		bool result = condenseWhiteSpace;
 		return result;
 	}
 

@@ -73,8 +73,8 @@ public unsafe class XmlTests
 		Module.ConstructCommentCopy((TiXmlComment*)copy, (TiXmlComment*)comment);
 		Assert.Equal(2, Module.NodeType(copy));
 		TiXmlElement* root = Module.RootElement(document);
-		Assert.Equal("<&\"'>", Module.Chars(Module.adb(root, Native.C("A"))));
-		Assert.Equal("a\nb\tc", Module.Chars(Module.adb(root, Native.C("B"))));
+		Assert.Equal("<&\"'>", Module.Chars(Module.GetAttribute(root, Native.C("A"))));
+		Assert.Equal("a\nb\tc", Module.Chars(Module.GetAttribute(root, Native.C("B"))));
 		Assert.Equal("x & y", Module.Chars(Module.NodeValue(Module.FirstChild((TiXmlNode*)Module.FirstChildElement((TiXmlNode*)root, Native.C("Item"))))));
 	}
 }
