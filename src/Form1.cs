@@ -27,7 +27,7 @@ namespace RGBColorPicker
 		private Label labelBlue;
 
 		private unsafe TiXmlDocument* document;
-		private unsafe o* fileName;
+		private unsafe CStdString* fileName;
 		private bool loaded;
 
 		public Form1()
@@ -146,7 +146,7 @@ namespace RGBColorPicker
 		private static unsafe void ReadChannel(TiXmlElement* root, string name, TrackBar trackBar)
 		{
 			int value = 0;
-			o* text = NewString(name);
+			CStdString* text = NewString(name);
 			if (Module.QueryIntAttribute(root, (std.b*)text, &value) == 0 && value >= trackBar.Minimum && value <= trackBar.Maximum)
 			{
 				trackBar.Value = value;
@@ -172,7 +172,7 @@ namespace RGBColorPicker
 
 		private static unsafe void WriteChannel(TiXmlElement* root, string name, int value)
 		{
-			o* text = NewString(name);
+			CStdString* text = NewString(name);
 			TiXmlAttribute* attribute = Module.FindAttribute((TiXmlAttributeSet*)((nint)root + 68), (std.b*)text);
 			if (attribute != null)
 			{
@@ -185,9 +185,9 @@ namespace RGBColorPicker
 		/// <summary>
 		/// A CStdString from @new holding text.
 		/// </summary>
-		private static unsafe o* NewString(string text)
+		private static unsafe CStdString* NewString(string text)
 		{
-			o* result = Module.ConstructStdString((o*)Module.@new(28u));
+			CStdString* result = Module.ConstructStdString((CStdString*)Module.@new(28u));
 			Module.SetText((std.b*)result, text);
 			return result;
 		}

@@ -41,14 +41,14 @@ internal partial class Module
 		{
 			num = capacity + capacity / 2u;
 		}
-		sbyte* ptr = AllocateChars((std.w*)_this, num + 1u);
+		sbyte* ptr = AllocateChars((std.char_allocator*)_this, num + 1u);
 		if (0u < _Oldlen)
 		{
 			CopyChars(ptr, StringBuffer(_this), _Oldlen);
 		}
 		if (16u <= capacity)
 		{
-			DeallocateChars((std.w*)_this, StringBuffer(_this), capacity + 1u);
+			DeallocateChars((std.char_allocator*)_this, StringBuffer(_this), capacity + 1u);
 		}
 		*(int*)((nint)_this + 4) = (int)ptr;
 		*(int*)((nint)_this + 24) = (int)num;
@@ -215,9 +215,9 @@ internal partial class Module
 	/// <summary>
 	/// A node with null links and clear colour and nil bytes.
 	/// </summary>
-	public static unsafe std.bd._Node* BuyNode(std.ap* _this)
+	public static unsafe std.bd._Node* BuyNode(std._Tree* _this)
 	{
-		std.bd._Node* ptr = AllocateNode((std.bf*)((nint)_this + 1), 1u);
+		std.bd._Node* ptr = AllocateNode((std.node_allocator*)((nint)_this + 1), 1u);
 		*(int*)TreeLeft(ptr) = 0;
 		*(int*)TreeParent(ptr) = 0;
 		*(int*)TreeRight(ptr) = 0;
@@ -226,49 +226,49 @@ internal partial class Module
 		return ptr;
 	}
 
-	public static unsafe void TidyTree(std.ap* _this)
+	public static unsafe void TidyTree(std._Tree* _this)
 	{
 		ClearTree(_this);
-		DeallocateNode((std.bf*)((nint)_this + 1), (std.bd._Node*)(*(int*)((nint)_this + 4)), 1u);
+		DeallocateNode((std.node_allocator*)((nint)_this + 1), (std.bd._Node*)(*(int*)((nint)_this + 4)), 1u);
 		*(int*)((nint)_this + 4) = 0;
 	}
 
-	public static unsafe void DestroyPair(std.bl* _this)
+	public static unsafe void DestroyPair(std.pair* _this)
 	{
-		DestroyStdString((o*)_this);
+		DestroyStdString((CStdString*)_this);
 	}
 
-	public static unsafe void ThrowVectorLengthError(std.aq* _this)
+	public static unsafe void ThrowVectorLengthError(std.vector* _this)
 	{
 		throw new System.OverflowException("vector<T> too long");
 	}
 
-	public static unsafe void DestroyStdStringRange(o* _First, o* _Last, std.bb* _Al)
+	public static unsafe void DestroyStdStringRange(CStdString* _First, CStdString* _Last, std.stdstring_allocator* _Al)
 	{
 		DestroyStdStringRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
-	public static unsafe void UninitializedFill(o* _First, uint _Count, o* _Val, std.bb* _Al)
+	public static unsafe void UninitializedFill(CStdString* _First, uint _Count, CStdString* _Val, std.stdstring_allocator* _Al)
 	{
 		for (; 0u < _Count; _Count--)
 		{
 			ConstructStdStringAt(_Al, _First, _Val);
-			_First = (o*)((nint)_First + 28);
+			_First = (CStdString*)((nint)_First + 28);
 		}
 	}
 
-	public static unsafe o* UninitializedCopy(o* _First, o* _Last, o* _Dest, std.bb* _Al)
+	public static unsafe CStdString* UninitializedCopy(CStdString* _First, CStdString* _Last, CStdString* _Dest, std.stdstring_allocator* _Al)
 	{
-		for (; _First != _Last; _First = (o*)((nint)_First + 28))
+		for (; _First != _Last; _First = (CStdString*)((nint)_First + 28))
 		{
 			ConstructStdStringAt(_Al, _Dest, _First);
-			_Dest = (o*)((nint)_Dest + 28);
+			_Dest = (CStdString*)((nint)_Dest + 28);
 		}
-		o* result = _Dest;
+		CStdString* result = _Dest;
 		return result;
 	}
 
-	public static unsafe void Construct(o* _Ptr, o* _Val)
+	public static unsafe void Construct(CStdString* _Ptr, CStdString* _Val)
 	{
 		ConstructStdString(_Ptr, _Val);
 	}
@@ -276,19 +276,19 @@ internal partial class Module
 	/// <summary>
 	/// eback, gptr and egptr through the get area's pointer slots at 16, 32 and 48.
 	/// </summary>
-	public static unsafe sbyte* StreamBufEback(std.ab* _this)
+	public static unsafe sbyte* StreamBufEback(std.basic_streambuf* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 16));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* StreamBufGptr(std.ab* _this)
+	public static unsafe sbyte* StreamBufGptr(std.basic_streambuf* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 32));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* StreamBufEgptr(std.ab* _this)
+	public static unsafe sbyte* StreamBufEgptr(std.basic_streambuf* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 32)) + *(int*)(*(int*)((nint)_this + 48));
 		return (sbyte*)result;
@@ -297,50 +297,50 @@ internal partial class Module
 	/// <summary>
 	/// pbase, pptr and epptr through the put area's pointer slots at 20, 36 and 52.
 	/// </summary>
-	public static unsafe sbyte* StreamBufPbase(std.ab* _this)
+	public static unsafe sbyte* StreamBufPbase(std.basic_streambuf* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 20));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* StreamBufPptr(std.ab* _this)
+	public static unsafe sbyte* StreamBufPptr(std.basic_streambuf* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 36));
 		return (sbyte*)result;
 	}
 
-	public static unsafe sbyte* StreamBufEpptr(std.ab* _this)
+	public static unsafe sbyte* StreamBufEpptr(std.basic_streambuf* _this)
 	{
 		int result = *(int*)(*(int*)((nint)_this + 36)) + *(int*)(*(int*)((nint)_this + 52));
 		return (sbyte*)result;
 	}
 
-	public static unsafe void StreamBufSetg(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
+	public static unsafe void StreamBufSetg(std.basic_streambuf* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
 	{
 		*(int*)(*(int*)((nint)_this + 16)) = (int)_First;
 		*(int*)(*(int*)((nint)_this + 32)) = (int)_Next;
 		*(int*)(*(int*)((nint)_this + 48)) = (int)(_Last - _Next);
 	}
 
-	public static unsafe void StreamBufSetp(std.ab* _this, sbyte* _First, sbyte* _Last)
+	public static unsafe void StreamBufSetp(std.basic_streambuf* _this, sbyte* _First, sbyte* _Last)
 	{
 		StreamBufSetp(_this, _First, _First, _Last);
 	}
 
-	public static unsafe void StreamBufSetp(std.ab* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
+	public static unsafe void StreamBufSetp(std.basic_streambuf* _this, sbyte* _First, sbyte* _Next, sbyte* _Last)
 	{
 		*(int*)(*(int*)((nint)_this + 20)) = (int)_First;
 		*(int*)(*(int*)((nint)_this + 36)) = (int)_Next;
 		*(int*)(*(int*)((nint)_this + 52)) = (int)(_Last - _Next);
 	}
 
-	public static unsafe void StreamBufGbump(std.ab* _this, int _Off)
+	public static unsafe void StreamBufGbump(std.basic_streambuf* _this, int _Off)
 	{
 		*(int*)(*(int*)((nint)_this + 32)) += _Off;
 		*(int*)(*(int*)((nint)_this + 48)) -= _Off;
 	}
 
-	public static unsafe void StreamBufPbump(std.ab* _this, int _Off)
+	public static unsafe void StreamBufPbump(std.basic_streambuf* _this, int _Off)
 	{
 		*(int*)(*(int*)((nint)_this + 36)) += _Off;
 		*(int*)(*(int*)((nint)_this + 52)) -= _Off;
@@ -350,10 +350,10 @@ internal partial class Module
 	/// The buffer's text: when it writes (mode bit 2 clear), from the put area's start to the
 	/// further of the put position and the mark at +60; else the get area; else nothing.
 	/// </summary>
-	public static unsafe void StringBufStr(std.cn* _this, std.b* _Out)
+	public static unsafe void StringBufStr(std.basic_stringbuf* _this, std.b* _Out)
 	{
 		ConstructString(_Out);
-		std.ab* ptr = (std.ab*)_this;
+		std.basic_streambuf* ptr = (std.basic_streambuf*)_this;
 		if ((*(int*)((nint)_this + 64) & 2) == 0 && StreamBufPptr(ptr) != null)
 		{
 			sbyte* end = ((uint)(*(int*)((nint)_this + 60)) < (nuint)StreamBufPptr(ptr)) ? StreamBufPptr(ptr) : (sbyte*)(*(int*)((nint)_this + 60));
@@ -365,31 +365,31 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe sbyte StreamWiden(std.aa* _this, sbyte _Byte)
+	public static unsafe sbyte StreamWiden(std.basic_ios* _this, sbyte _Byte)
 	{
 		sbyte result = _Byte;
 		return result;
 	}
 
-	public static unsafe void DestroyBasicIStream(std.k* _this)
+	public static unsafe void DestroyBasicIStream(std.basic_istream* _this)
 	{
 	}
 
-	public static unsafe void DestroyBasicIos(std.aa* _this)
+	public static unsafe void DestroyBasicIos(std.basic_ios* _this)
 	{
 		DestroyIosBase((std.ios_base*)_this);
 	}
 
-	public static unsafe void DestroyBasicStringStream(std.cg* _this)
+	public static unsafe void DestroyBasicStringStream(std.basic_stringstream* _this)
 	{
 	}
 
 	/// <summary>
 	/// The ostream at +0 has its basic_ios at +4.
 	/// </summary>
-	public static unsafe void DestroySentryBase(std.m._Sentry_base* _this)
+	public static unsafe void DestroySentryBase(std.basic_ostream._Sentry_base* _this)
 	{
-		std.ab* ptr = StreamBuffer((std.aa*)(*(int*)_this + 4));
+		std.basic_streambuf* ptr = StreamBuffer((std.basic_ios*)(*(int*)_this + 4));
 		if (ptr != null)
 		{
 			StreamBufUnlock(ptr);

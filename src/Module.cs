@@ -467,7 +467,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe o* ConstructStdString(o* str, o* _Right)
+	public static unsafe CStdString* ConstructStdString(CStdString* str, CStdString* _Right)
 	{
 		ConstructString((std.b*)str, (std.b*)_Right);
 		return str;
@@ -564,7 +564,7 @@ internal partial class Module
 			{
 				CopyChars((sbyte*)((nint)_this + 4), ptr, _Newsize);
 			}
-			DeallocateChars((std.w*)_this, ptr, (uint)(*(int*)((nint)_this + 24) + 1));
+			DeallocateChars((std.char_allocator*)_this, ptr, (uint)(*(int*)((nint)_this + 24) + 1));
 		}
 		*(int*)((nint)_this + 24) = 15;
 		SetStringEnd(_this, _Newsize);
@@ -604,14 +604,14 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.ad* ConstructStringValue(std.ad* _this, std.w* _Al)
+	public static unsafe std._String_val* ConstructStringValue(std._String_val* _this, std.char_allocator* _Al)
 	{
-		ConstructCharAllocator((std.w*)_this, _Al);
+		ConstructCharAllocator((std.char_allocator*)_this, _Al);
 		return _this;
 	}
 
 	[SpecialName]
-	public static unsafe std.w* ConstructCharAllocator(std.w* _this, std.w* param1)
+	public static unsafe std.char_allocator* ConstructCharAllocator(std.char_allocator* _this, std.char_allocator* param1)
 	{
 		return _this;
 	}
@@ -622,7 +622,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe uint StringMaxSize(std.b* _this)
 	{
-		uint num = CharAllocatorMaxSize((std.w*)_this);
+		uint num = CharAllocatorMaxSize((std.char_allocator*)_this);
 		int num2;
 		if (num <= 1u)
 		{
@@ -635,18 +635,18 @@ internal partial class Module
 		return (uint)num2;
 	}
 
-	public static unsafe void DeallocateChars(std.w* _this, sbyte* _Ptr, uint param2)
+	public static unsafe void DeallocateChars(std.char_allocator* _this, sbyte* _Ptr, uint param2)
 	{
 		delete(_Ptr);
 	}
 
-	public static unsafe sbyte* AllocateChars(std.w* _this, uint _Count)
+	public static unsafe sbyte* AllocateChars(std.char_allocator* _this, uint _Count)
 	{
 		sbyte* result = AllocateCharBuffer(_Count, null);
 		return result;
 	}
 
-	public static unsafe uint CharAllocatorMaxSize(std.w* _this)
+	public static unsafe uint CharAllocatorMaxSize(std.char_allocator* _this)
 	{
 		uint num = uint.MaxValue;
 		uint result;
@@ -720,14 +720,14 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe void DestroyStdString(o* _this)
+	public static unsafe void DestroyStdString(CStdString* _this)
 	{
 		DestroyString((std.b*)_this);
 	}
 
-	public static unsafe void DestroyStringMap(std.av* _this)
+	public static unsafe void DestroyStringMap(std.map* _this)
 	{
-		DestroyMap((std.ap*)_this);
+		DestroyMap((std._Tree*)_this);
 	}
 
 	/// <summary>
@@ -823,17 +823,17 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe o* ConstructStdString(o* str)
+	public static unsafe CStdString* ConstructStdString(CStdString* str)
 	{
 		ConstructString((std.b*)str);
 		return str;
 	}
 
 	[SpecialName]
-	public static unsafe o* SetStdString(o* _this, sbyte* pA)
+	public static unsafe CStdString* SetStdString(CStdString* _this, sbyte* pA)
 	{
 		ssasn((std.b*)_this, pA);
-		o* result = _this;
+		CStdString* result = _this;
 		return result;
 	}
 
@@ -844,7 +844,7 @@ internal partial class Module
 	/// one char.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool LoadResourceString(o* _this, uint nId, HINSTANCE__* hModule)
+	public static unsafe bool LoadResourceString(CStdString* _this, uint nId, HINSTANCE__* hModule)
 	{
 		uint num;
 		bool flag = false;
@@ -897,7 +897,7 @@ internal partial class Module
 	/// loop stops when FindString returns uint.MaxValue. Returns the number of chars erased, which is 0
 	/// when nothing matches.
 	/// </summary>
-	public static unsafe int RemoveChar(o* _this, sbyte ch)
+	public static unsafe int RemoveChar(CStdString* _this, sbyte ch)
 	{
 		int num;
 		uint num2 = 0u;
@@ -916,19 +916,19 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe sbyte* StdStringAt(o* _this, int nIdx)
+	public static unsafe sbyte* StdStringAt(CStdString* _this, int nIdx)
 	{
 		sbyte* result = StringAt((std.b*)_this, (uint)nIdx);
 		return result;
 	}
 
-	public static unsafe sbyte* StdStringCStr(o* _this)
+	public static unsafe sbyte* StdStringCStr(CStdString* _this)
 	{
 		sbyte* result = StringCStr((std.b*)_this);
 		return result;
 	}
 
-	public static unsafe void DestroyMap(std.ap* _this)
+	public static unsafe void DestroyMap(std._Tree* _this)
 	{
 		TidyTree(_this);
 	}
@@ -936,74 +936,74 @@ internal partial class Module
 	/// <summary>
 	/// Starts at the leftmost node. In an empty tree that is the head, so MapBegin equals MapEnd.
 	/// </summary>
-	public static unsafe std.ap.iterator* MapBegin(std.ap* _this, std.ap.iterator* _this2)
+	public static unsafe std._Tree.iterator* MapBegin(std._Tree* _this, std._Tree.iterator* _this2)
 	{
 		ConstructMapIterator(_this2, (std.bd._Node*)(*(int*)TreeLeftmost(_this)));
-		std.ap.iterator* result = _this2;
+		std._Tree.iterator* result = _this2;
 		return result;
 	}
 
-	public static unsafe std.ap.iterator* MapEnd(std.ap* _this, std.ap.iterator* _this2)
+	public static unsafe std._Tree.iterator* MapEnd(std._Tree* _this, std._Tree.iterator* _this2)
 	{
 		ConstructMapIterator(_this2, (std.bd._Node*)(*(int*)((nint)_this + 4)));
-		std.ap.iterator* result = _this2;
+		std._Tree.iterator* result = _this2;
 		return result;
 	}
 
-	public static unsafe void DestroyVector(std.aq* _this)
+	public static unsafe void DestroyVector(std.vector* _this)
 	{
 		TidyVector(_this);
 	}
 
-	public static unsafe std.aq.iterator* VectorBegin(std.aq* _this, std.aq.iterator* _this2)
+	public static unsafe std.vector.iterator* VectorBegin(std.vector* _this, std.vector.iterator* _this2)
 	{
-		ConstructVectorIterator(_this2, (o*)(*(int*)((nint)_this + 4)));
-		std.aq.iterator* result = _this2;
+		ConstructVectorIterator(_this2, (CStdString*)(*(int*)((nint)_this + 4)));
+		std.vector.iterator* result = _this2;
 		return result;
 	}
 
-	public static unsafe std.aq.iterator* VectorEnd(std.aq* _this, std.aq.iterator* _this2)
+	public static unsafe std.vector.iterator* VectorEnd(std.vector* _this, std.vector.iterator* _this2)
 	{
-		ConstructVectorIterator(_this2, (o*)(*(int*)((nint)_this + 8)));
-		std.aq.iterator* result = _this2;
+		ConstructVectorIterator(_this2, (CStdString*)(*(int*)((nint)_this + 8)));
+		std.vector.iterator* result = _this2;
 		return result;
 	}
 
 	[SpecialName]
-	public static unsafe std.ap.iterator* ConstructMapIterator(std.ap.iterator* _this)
+	public static unsafe std._Tree.iterator* ConstructMapIterator(std._Tree.iterator* _this)
 	{
-		ConstructMapConstIterator((std.ap.const_iterator*)_this);
+		ConstructMapConstIterator((std._Tree.const_iterator*)_this);
 		return _this;
 	}
 
-	public static unsafe std.bl* MapIteratorPointer(std.ap.iterator* _this)
+	public static unsafe std.pair* MapIteratorPointer(std._Tree.iterator* _this)
 	{
-		std.bl* result = MapIteratorDereference(_this);
+		std.pair* result = MapIteratorDereference(_this);
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool MapIteratorNotEqual(std.ap.const_iterator* _this, std.ap.const_iterator* _Right)
+	public static unsafe bool MapIteratorNotEqual(std._Tree.const_iterator* _this, std._Tree.const_iterator* _Right)
 	{
 		byte result = (byte)((!MapConstIteratorEquals(_this, _Right)) ? 1 : 0);
 		return result != 0;
 	}
 
 	[SpecialName]
-	public static unsafe std.aq.iterator* ConstructVectorIterator(std.aq.iterator* _this)
+	public static unsafe std.vector.iterator* ConstructVectorIterator(std.vector.iterator* _this)
 	{
-		ConstructVectorConstIterator((std.aq.const_iterator*)_this);
+		ConstructVectorConstIterator((std.vector.const_iterator*)_this);
 		return _this;
 	}
 
-	public static unsafe o* VectorIteratorPointer(std.aq.iterator* _this)
+	public static unsafe CStdString* VectorIteratorPointer(std.vector.iterator* _this)
 	{
-		o* result = VectorIteratorDereference(_this);
+		CStdString* result = VectorIteratorDereference(_this);
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool VectorIteratorNotEqual(std.aq.const_iterator* _this, std.aq.const_iterator* _Right)
+	public static unsafe bool VectorIteratorNotEqual(std.vector.const_iterator* _this, std.vector.const_iterator* _Right)
 	{
 		byte result = (byte)((!VectorConstIteratorEquals(_this, _Right)) ? 1 : 0);
 		return result != 0;
@@ -1035,7 +1035,7 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.w* ConstructCharAllocator(std.w* _this)
+	public static unsafe std.char_allocator* ConstructCharAllocator(std.char_allocator* _this)
 	{
 		return _this;
 	}
@@ -1045,7 +1045,7 @@ internal partial class Module
 	/// path, because StringAtChecked throws for offset 0 when the length is 0. The pointer is good
 	/// only until the string next changes; ReleaseStdStringBuffer then sets the final length.
 	/// </summary>
-	public static unsafe sbyte* GetStdStringBuffer(o* _this, int nMinLen)
+	public static unsafe sbyte* GetStdStringBuffer(CStdString* _this, int nMinLen)
 	{
 		if ((int)StringSize((std.b*)_this) < nMinLen)
 		{
@@ -1063,7 +1063,7 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe void ReleaseStdStringBuffer(o* _this, int nNewLen)
+	public static unsafe void ReleaseStdStringBuffer(CStdString* _this, int nNewLen)
 	{
 		ResizeToLength(_this, nNewLen);
 	}
@@ -1074,20 +1074,20 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe std.bd._Node** TreeLeftmost(std.ap* _this)
+	public static unsafe std.bd._Node** TreeLeftmost(std._Tree* _this)
 	{
 		std.bd._Node** result = TreeLeft((std.bd._Node*)(*(int*)((nint)_this + 4)));
 		return result;
 	}
 
 	[SpecialName]
-	public static unsafe std.az* ConstructPairAllocator(std.az* _this)
+	public static unsafe std.pair_allocator* ConstructPairAllocator(std.pair_allocator* _this)
 	{
 		return _this;
 	}
 
 	[SpecialName]
-	public static unsafe std.bb* ConstructStdStringAllocator(std.bb* _this)
+	public static unsafe std.stdstring_allocator* ConstructStdStringAllocator(std.stdstring_allocator* _this)
 	{
 		return _this;
 	}
@@ -1098,7 +1098,7 @@ internal partial class Module
 	/// 28 is the element stride used throughout these helpers.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool AllocateVector(std.aq* _this, uint _Capacity)
+	public static unsafe bool AllocateVector(std.vector* _this, uint _Capacity)
 	{
 		*(int*)((nint)_this + 4) = 0;
 		*(int*)((nint)_this + 8) = 0;
@@ -1116,7 +1116,7 @@ internal partial class Module
 			}
 			else
 			{
-				*(int*)((nint)_this + 4) = (int)AllocateStdStrings((std.bb*)_this, _Capacity);
+				*(int*)((nint)_this + 4) = (int)AllocateStdStrings((std.stdstring_allocator*)_this, _Capacity);
 				*(int*)((nint)_this + 8) = *(int*)((nint)_this + 4);
 				*(int*)((nint)_this + 12) = *(int*)((nint)_this + 4) + (int)_Capacity * 28;
 			}
@@ -1130,12 +1130,12 @@ internal partial class Module
 	/// begin) / 28. The elements live inside the block, so they must go first. Resetting to zero
 	/// makes a second call do nothing.
 	/// </summary>
-	public static unsafe void TidyVector(std.aq* _this)
+	public static unsafe void TidyVector(std.vector* _this)
 	{
 		if (*(int*)((nint)_this + 4) != 0)
 		{
-			DestroyRange(_this, (o*)(*(int*)((nint)_this + 4)), (o*)(*(int*)((nint)_this + 8)));
-			DeallocateStdStrings((std.bb*)_this, (o*)(*(int*)((nint)_this + 4)), (uint)((*(int*)((nint)_this + 12) - *(int*)((nint)_this + 4)) / 28));
+			DestroyRange(_this, (CStdString*)(*(int*)((nint)_this + 4)), (CStdString*)(*(int*)((nint)_this + 8)));
+			DeallocateStdStrings((std.stdstring_allocator*)_this, (CStdString*)(*(int*)((nint)_this + 4)), (uint)((*(int*)((nint)_this + 12) - *(int*)((nint)_this + 4)) / 28));
 		}
 		*(int*)((nint)_this + 4) = 0;
 		*(int*)((nint)_this + 8) = 0;
@@ -1143,75 +1143,75 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.bc* ConstructVectorValue(std.bc* _this, std.bb* _Al)
+	public static unsafe std._Vector_val* ConstructVectorValue(std._Vector_val* _this, std.stdstring_allocator* _Al)
 	{
-		ConstructStdStringAllocator((std.bb*)_this, _Al);
+		ConstructStdStringAllocator((std.stdstring_allocator*)_this, _Al);
 		return _this;
 	}
 
 	[SpecialName]
-	public static unsafe std.ap.iterator* ConstructMapIterator(std.ap.iterator* _this, std.bd._Node* _Pnode)
+	public static unsafe std._Tree.iterator* ConstructMapIterator(std._Tree.iterator* _this, std.bd._Node* _Pnode)
 	{
-		ConstructMapConstIterator((std.ap.const_iterator*)_this, _Pnode);
+		ConstructMapConstIterator((std._Tree.const_iterator*)_this, _Pnode);
 		return _this;
 	}
 
-	public static unsafe std.bl* MapIteratorDereference(std.ap.iterator* _this)
+	public static unsafe std.pair* MapIteratorDereference(std._Tree.iterator* _this)
 	{
-		std.bl* result = MapConstIteratorDereference((std.ap.const_iterator*)_this);
+		std.pair* result = MapConstIteratorDereference((std._Tree.const_iterator*)_this);
 		return result;
 	}
 
-	public static unsafe std.ap.iterator* MapIteratorIncrement(std.ap.iterator* _this)
+	public static unsafe std._Tree.iterator* MapIteratorIncrement(std._Tree.iterator* _this)
 	{
-		MapConstIteratorIncrement((std.ap.const_iterator*)_this);
-		std.ap.iterator* result = _this;
+		MapConstIteratorIncrement((std._Tree.const_iterator*)_this);
+		std._Tree.iterator* result = _this;
 		return result;
 	}
 
 	[SpecialName]
-	public static unsafe std.ap.const_iterator* ConstructMapConstIterator(std.ap.const_iterator* _this)
+	public static unsafe std._Tree.const_iterator* ConstructMapConstIterator(std._Tree.const_iterator* _this)
 	{
 		*(int*)_this = 0;
 		return _this;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool MapConstIteratorEquals(std.ap.const_iterator* _this, std.ap.const_iterator* _Right)
+	public static unsafe bool MapConstIteratorEquals(std._Tree.const_iterator* _this, std._Tree.const_iterator* _Right)
 	{
 		byte result = (byte)((*(int*)_this == *(int*)_Right) ? 1 : 0);
 		return result != 0;
 	}
 
 	[SpecialName]
-	public static unsafe std.aq.iterator* ConstructVectorIterator(std.aq.iterator* _this, o* _Ptr)
+	public static unsafe std.vector.iterator* ConstructVectorIterator(std.vector.iterator* _this, CStdString* _Ptr)
 	{
-		ConstructVectorConstIterator((std.aq.const_iterator*)_this, _Ptr);
+		ConstructVectorConstIterator((std.vector.const_iterator*)_this, _Ptr);
 		return _this;
 	}
 
-	public static unsafe o* VectorIteratorDereference(std.aq.iterator* _this)
+	public static unsafe CStdString* VectorIteratorDereference(std.vector.iterator* _this)
 	{
-		o* result = VectorConstIteratorDereference((std.aq.const_iterator*)_this);
+		CStdString* result = VectorConstIteratorDereference((std.vector.const_iterator*)_this);
 		return result;
 	}
 
-	public static unsafe std.aq.iterator* VectorIteratorIncrement(std.aq.iterator* _this)
+	public static unsafe std.vector.iterator* VectorIteratorIncrement(std.vector.iterator* _this)
 	{
 		*(int*)_this = *(int*)_this + 28;
-		std.aq.iterator* result = _this;
+		std.vector.iterator* result = _this;
 		return result;
 	}
 
 	[SpecialName]
-	public static unsafe std.aq.const_iterator* ConstructVectorConstIterator(std.aq.const_iterator* _this)
+	public static unsafe std.vector.const_iterator* ConstructVectorConstIterator(std.vector.const_iterator* _this)
 	{
 		*(int*)_this = 0;
 		return _this;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool VectorConstIteratorEquals(std.aq.const_iterator* _this, std.aq.const_iterator* _Right)
+	public static unsafe bool VectorConstIteratorEquals(std.vector.const_iterator* _this, std.vector.const_iterator* _Right)
 	{
 		byte result = (byte)((*(int*)_this == *(int*)_Right) ? 1 : 0);
 		return result != 0;
@@ -1355,7 +1355,7 @@ internal partial class Module
 	/// after writing into the raw buffer. Example: a 100-char buffer holding "Red" followed by
 	/// zeros ends at length 3.
 	/// </summary>
-	public static unsafe void ResizeToLength(o* _this, int nNewLen)
+	public static unsafe void ResizeToLength(CStdString* _this, int nNewLen)
 	{
 		int num;
 		if (nNewLen > -1)
@@ -1370,7 +1370,7 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool LoadResourceString(o* _this, uint nId)
+	public static unsafe bool LoadResourceString(CStdString* _this, uint nId)
 	{
 		bool result = LoadResourceString(_this, nId, null);
 		return result;
@@ -1399,7 +1399,7 @@ internal partial class Module
 	/// left link the leftmost node and its right link the rightmost node. All three point back at
 	/// the head while the tree is empty. Offset 8 is the element count.
 	/// </summary>
-	public static unsafe void TreeInit(std.ap* _this)
+	public static unsafe void TreeInit(std._Tree* _this)
 	{
 		*(int*)((nint)_this + 4) = (int)BuyNode(_this);
 		*TreeIsNil((std.bd._Node*)(*(int*)((nint)_this + 4))) = 1;
@@ -1410,80 +1410,80 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.az* ConstructPairAllocator(std.az* _this, std.az* param1)
+	public static unsafe std.pair_allocator* ConstructPairAllocator(std.pair_allocator* _this, std.pair_allocator* param1)
 	{
 		return _this;
 	}
 
-	public static unsafe void DeallocateNode(std.bf* _this, std.bd._Node* _Ptr, uint param2)
+	public static unsafe void DeallocateNode(std.node_allocator* _this, std.bd._Node* _Ptr, uint param2)
 	{
 		delete(_Ptr);
 	}
 
-	public static unsafe void DestroyNodePointer(std.bg* _this, std.bd._Node** _Ptr)
+	public static unsafe void DestroyNodePointer(std.node_pointer_allocator* _this, std.bd._Node** _Ptr)
 	{
 		DestroyPointer(_Ptr);
 	}
 
 	[SpecialName]
-	public static unsafe std.bb* ConstructStdStringAllocator(std.bb* _this, std.bb* param1)
+	public static unsafe std.stdstring_allocator* ConstructStdStringAllocator(std.stdstring_allocator* _this, std.stdstring_allocator* param1)
 	{
 		return _this;
 	}
 
-	public static unsafe void DeallocateStdStrings(std.bb* _this, o* _Ptr, uint param2)
+	public static unsafe void DeallocateStdStrings(std.stdstring_allocator* _this, CStdString* _Ptr, uint param2)
 	{
 		delete(_Ptr);
 	}
 
-	public static unsafe o* AllocateStdStrings(std.bb* _this, uint _Count)
+	public static unsafe CStdString* AllocateStdStrings(std.stdstring_allocator* _this, uint _Count)
 	{
-		o* result = AllocateStdStringBuffer(_Count, null);
+		CStdString* result = AllocateStdStringBuffer(_Count, null);
 		return result;
 	}
 
-	public static unsafe uint VectorMaxSize(std.aq* _this)
+	public static unsafe uint VectorMaxSize(std.vector* _this)
 	{
-		uint result = StdStringAllocatorMaxSize((std.bb*)_this);
+		uint result = StdStringAllocatorMaxSize((std.stdstring_allocator*)_this);
 		return result;
 	}
 
-	public static unsafe void DestroyRange(std.aq* _this, o* _First, o* _Last)
+	public static unsafe void DestroyRange(std.vector* _this, CStdString* _First, CStdString* _Last)
 	{
-		DestroyStdStringRange(_First, _Last, (std.bb*)_this);
+		DestroyStdStringRange(_First, _Last, (std.stdstring_allocator*)_this);
 	}
 
 	[SpecialName]
-	public static unsafe std.ap.const_iterator* ConstructMapConstIterator(std.ap.const_iterator* _this, std.bd._Node* _Pnode)
+	public static unsafe std._Tree.const_iterator* ConstructMapConstIterator(std._Tree.const_iterator* _this, std.bd._Node* _Pnode)
 	{
 		*(int*)_this = (int)_Pnode;
 		return _this;
 	}
 
-	public static unsafe std.bl* MapConstIteratorDereference(std.ap.const_iterator* _this)
+	public static unsafe std.pair* MapConstIteratorDereference(std._Tree.const_iterator* _this)
 	{
-		std.bl* result = TreeValue((std.bd._Node*)(*(int*)_this));
+		std.pair* result = TreeValue((std.bd._Node*)(*(int*)_this));
 		return result;
 	}
 
-	public static unsafe std.ap.const_iterator* MapConstIteratorIncrement(std.ap.const_iterator* _this)
+	public static unsafe std._Tree.const_iterator* MapConstIteratorIncrement(std._Tree.const_iterator* _this)
 	{
 		TreeIncrement(_this);
-		std.ap.const_iterator* result = _this;
+		std._Tree.const_iterator* result = _this;
 		return result;
 	}
 
 	[SpecialName]
-	public static unsafe std.aq.const_iterator* ConstructVectorConstIterator(std.aq.const_iterator* _this, o* _Ptr)
+	public static unsafe std.vector.const_iterator* ConstructVectorConstIterator(std.vector.const_iterator* _this, CStdString* _Ptr)
 	{
 		*(int*)_this = (int)_Ptr;
 		return _this;
 	}
 
-	public static unsafe o* VectorConstIteratorDereference(std.aq.const_iterator* _this)
+	public static unsafe CStdString* VectorConstIteratorDereference(std.vector.const_iterator* _this)
 	{
 		int result = *(int*)_this;
-		return (o*)result;
+		return (CStdString*)result;
 	}
 
 	/// <summary>
@@ -1497,13 +1497,13 @@ internal partial class Module
 		return (sbyte*)num;
 	}
 
-	public static unsafe std.bl* TreeValue(std.bd._Node* _Pnode)
+	public static unsafe std.pair* TreeValue(std.bd._Node* _Pnode)
 	{
 		nint num = (nint)_Pnode + 12;
-		return (std.bl*)num;
+		return (std.pair*)num;
 	}
 
-	public static unsafe void ClearTree(std.ap* _this)
+	public static unsafe void ClearTree(std._Tree* _this)
 	{
 		EraseTree(_this, (std.bd._Node*)(*(int*)TreeRoot(_this)));
 		*(int*)TreeRoot(_this) = *(int*)((nint)_this + 4);
@@ -1512,19 +1512,19 @@ internal partial class Module
 		*(int*)TreeRightmost(_this) = *(int*)((nint)_this + 4);
 	}
 
-	public static unsafe std.bd._Node** TreeRightmost(std.ap* _this)
+	public static unsafe std.bd._Node** TreeRightmost(std._Tree* _this)
 	{
 		std.bd._Node** result = TreeRight((std.bd._Node*)(*(int*)((nint)_this + 4)));
 		return result;
 	}
 
-	public static unsafe std.bd._Node** TreeRoot(std.ap* _this)
+	public static unsafe std.bd._Node** TreeRoot(std._Tree* _this)
 	{
 		std.bd._Node** result = TreeParent((std.bd._Node*)(*(int*)((nint)_this + 4)));
 		return result;
 	}
 
-	public static unsafe uint StdStringAllocatorMaxSize(std.bb* _this)
+	public static unsafe uint StdStringAllocatorMaxSize(std.stdstring_allocator* _this)
 	{
 		uint num = 153391689u;
 		uint result;
@@ -1545,7 +1545,7 @@ internal partial class Module
 	/// parent where it stops is the successor. From the last element that parent is the head, so
 	/// stepping past the end yields MapEnd.
 	/// </summary>
-	public static unsafe void TreeIncrement(std.ap.const_iterator* _this)
+	public static unsafe void TreeIncrement(std._Tree.const_iterator* _this)
 	{
 		if (*TreeIsNil((std.bd._Node*)(*(int*)_this)) != 0)
 		{
@@ -1581,7 +1581,7 @@ internal partial class Module
 	/// read before the node is destroyed and freed. The caller must reset root, leftmost, rightmost
 	/// and count afterwards, as ClearTree does.
 	/// </summary>
-	public static unsafe void EraseTree(std.ap* _this, std.bd._Node* _Rootnode)
+	public static unsafe void EraseTree(std._Tree* _this, std.bd._Node* _Rootnode)
 	{
 		std.bd._Node* pnode = _Rootnode;
 		while (*TreeIsNil(pnode) == 0)
@@ -1590,8 +1590,8 @@ internal partial class Module
 			pnode = (std.bd._Node*)(*(int*)TreeLeft(pnode));
 			// DestroyNode destroys only the value, since DeleteNode gets flag 0. DeallocateNode
 			// then frees the 136-byte node.
-			DestroyNode((std.bf*)((nint)_this + 1), _Rootnode);
-			DeallocateNode((std.bf*)((nint)_this + 1), _Rootnode, 1u);
+			DestroyNode((std.node_allocator*)((nint)_this + 1), _Rootnode);
+			DeallocateNode((std.node_allocator*)((nint)_this + 1), _Rootnode, 1u);
 			_Rootnode = pnode;
 		}
 	}
@@ -1600,7 +1600,7 @@ internal partial class Module
 	/// The right child takes _Wherenode's place. The inner subtree that moves across gets a new
 	/// parent link only when it is not a nil node.
 	/// </summary>
-	public static unsafe void RotateLeft(std.ap* _this, std.bd._Node* _Wherenode)
+	public static unsafe void RotateLeft(std._Tree* _this, std.bd._Node* _Wherenode)
 	{
 		std.bd._Node* pnode = (std.bd._Node*)(*(int*)TreeRight(_Wherenode));
 		*(int*)TreeRight(_Wherenode) = *(int*)TreeLeft(pnode);
@@ -1647,7 +1647,7 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe void RotateRight(std.ap* _this, std.bd._Node* _Wherenode)
+	public static unsafe void RotateRight(std._Tree* _this, std.bd._Node* _Wherenode)
 	{
 		std.bd._Node* pnode = (std.bd._Node*)(*(int*)TreeLeft(_Wherenode));
 		*(int*)TreeLeft(_Wherenode) = *(int*)TreeRight(pnode);
@@ -1673,37 +1673,37 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.bd* ConstructTreeValue(std.bd* _this, std.ba* _Parg, std.az* _Al)
+	public static unsafe std.bd* ConstructTreeValue(std.bd* _this, std.less* _Parg, std.pair_allocator* _Al)
 	{
-		ConstructTreeTraits((std.bk*)_this, *_Parg);
-		ConstructNodeAllocator((std.bf*)((nint)_this + 1), _Al);
+		ConstructTreeTraits((std._Tmap_traits*)_this, *_Parg);
+		ConstructNodeAllocator((std.node_allocator*)((nint)_this + 1), _Al);
 		return _this;
 	}
 
-	public static unsafe std.bd._Node* AllocateNode(std.bf* _this, uint _Count)
+	public static unsafe std.bd._Node* AllocateNode(std.node_allocator* _this, uint _Count)
 	{
 		std.bd._Node* result = AllocateNodeBuffer(_Count, null);
 		return result;
 	}
 
-	public static unsafe void DestroyNode(std.bf* _this, std.bd._Node* _Ptr)
+	public static unsafe void DestroyNode(std.node_allocator* _this, std.bd._Node* _Ptr)
 	{
 		DestroyNodeObject(_Ptr);
 	}
 
-	public static unsafe void ConstructNodePointer(std.bg* _this, std.bd._Node** _Ptr, std.bd._Node** _Val)
+	public static unsafe void ConstructNodePointer(std.node_pointer_allocator* _this, std.bd._Node** _Ptr, std.bd._Node** _Val)
 	{
 		ConstructPointer(_Ptr, _Val);
 	}
 
-	public static unsafe std.bd._Node* MapConstIteratorNode(std.ap.const_iterator* _this)
+	public static unsafe std.bd._Node* MapConstIteratorNode(std._Tree.const_iterator* _this)
 	{
 		int result = *(int*)_this;
 		return (std.bd._Node*)result;
 	}
 
 	[SpecialName]
-	public static unsafe std.bk* ConstructTreeTraits(std.bk* _this, std.ba param1)
+	public static unsafe std._Tmap_traits* ConstructTreeTraits(std._Tmap_traits* _this, std.less param1)
 	{
 		return _this;
 	}
@@ -1729,10 +1729,10 @@ internal partial class Module
 	{
 	}
 
-	public static unsafe o* AllocateStdStringBuffer(uint _Count, o* param1)
+	public static unsafe CStdString* AllocateStdStringBuffer(uint _Count, CStdString* param1)
 	{
 		void* ptr = @new(_Count * 28u);
-		return (o*)ptr;
+		return (CStdString*)ptr;
 	}
 
 	public static unsafe void SwapChars(sbyte* _Left, sbyte* _Right)
@@ -1743,13 +1743,13 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe std.bg* ConstructNodePointerAllocator(std.bg* _this, std.az* param1)
+	public static unsafe std.node_pointer_allocator* ConstructNodePointerAllocator(std.node_pointer_allocator* _this, std.pair_allocator* param1)
 	{
 		return _this;
 	}
 
 	[SpecialName]
-	public static unsafe std.bf* ConstructNodeAllocator(std.bf* _this, std.az* param1)
+	public static unsafe std.node_allocator* ConstructNodeAllocator(std.node_allocator* _this, std.pair_allocator* param1)
 	{
 		return _this;
 	}
@@ -1791,10 +1791,10 @@ internal partial class Module
 
 	public static unsafe void DestroyNodeValue(std.bd._Node* _this)
 	{
-		DestroyPair((std.bl*)((nint)_this + 12));
+		DestroyPair((std.pair*)((nint)_this + 12));
 	}
 
-	public static unsafe std._Nonscalar_ptr_iterator_tag PointerIteratorCategory(o** param0, o** param1)
+	public static unsafe std._Nonscalar_ptr_iterator_tag PointerIteratorCategory(CStdString** param0, CStdString** param1)
 	{
 		std._Nonscalar_ptr_iterator_tag nonscalar_ptr_iterator_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return nonscalar_ptr_iterator_tag;
@@ -1804,21 +1804,21 @@ internal partial class Module
 	/// Destroys each element in place, 28 bytes apart. The memory is not freed here, because
 	/// DeleteStdString gets flag 0.
 	/// </summary>
-	public static unsafe void DestroyStdStringRange(o* _First, o* _Last, std.bb* _Al, std._Nonscalar_ptr_iterator_tag param3)
+	public static unsafe void DestroyStdStringRange(CStdString* _First, CStdString* _Last, std.stdstring_allocator* _Al, std._Nonscalar_ptr_iterator_tag param3)
 	{
 		while (_First != _Last)
 		{
 			DestroyStdStringAt(_Al, _First);
-			_First = (o*)((nint)_First + 28);
+			_First = (CStdString*)((nint)_First + 28);
 		}
 	}
 
-	public static unsafe void DestroyStdStringAt(std.bb* _this, o* _Ptr)
+	public static unsafe void DestroyStdStringAt(std.stdstring_allocator* _this, CStdString* _Ptr)
 	{
 		DestroyStdStringObject(_Ptr);
 	}
 
-	public static unsafe void DestroyStdStringObject(o* _Ptr)
+	public static unsafe void DestroyStdStringObject(CStdString* _Ptr)
 	{
 		DeleteStdString(_Ptr, 0u);
 	}
@@ -1827,14 +1827,14 @@ internal partial class Module
 	/// Bit 0 of param1 decides whether the memory is also released; the value is destroyed either
 	/// way.
 	/// </summary>
-	public static unsafe void* DeleteStdString(o* _this, uint param1)
+	public static unsafe void* DeleteStdString(CStdString* _this, uint param1)
 	{
 		DestroyStdString(_this);
 		if ((param1 & 1) != 0)
 		{
 			delete(_this);
 		}
-		o* result = _this;
+		CStdString* result = _this;
 		return (void*)result;
 	}
 
@@ -2025,15 +2025,15 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe o* SetStdString(o* _this, o* str)
+	public static unsafe CStdString* SetStdString(CStdString* _this, CStdString* str)
 	{
 		ssasn((std.b*)_this, (std.b*)str);
-		o* result = _this;
+		CStdString* result = _this;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool EqualsString(o* _this, sbyte* pT, [MarshalAs(UnmanagedType.U1)] bool bUseCase)
+	public static unsafe bool EqualsString(CStdString* _this, sbyte* pT, [MarshalAs(UnmanagedType.U1)] bool bUseCase)
 	{
 		int num;
 		if (bUseCase)
@@ -2048,7 +2048,7 @@ internal partial class Module
 		return result != 0;
 	}
 
-	public static unsafe void DestroyStringVector(std.aq* _this)
+	public static unsafe void DestroyStringVector(std.vector* _this)
 	{
 		TidyVector(_this);
 	}
@@ -2087,23 +2087,23 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe o* TreeKey(std.bd._Node* _Pnode)
+	public static unsafe CStdString* TreeKey(std.bd._Node* _Pnode)
 	{
-		o* result = TreeKeyOf(TreeValue(_Pnode));
+		CStdString* result = TreeKeyOf(TreeValue(_Pnode));
 		return result;
 	}
 
-	public static unsafe std.ap.iterator* MapLowerBound(std.ap* _this, std.ap.iterator* _this2, o* _Keyval)
+	public static unsafe std._Tree.iterator* MapLowerBound(std._Tree* _this, std._Tree.iterator* _this2, CStdString* _Keyval)
 	{
 		ConstructMapIterator(_this2, TreeLowerBound(_this, _Keyval));
-		std.ap.iterator* result = _this2;
+		std._Tree.iterator* result = _this2;
 		return result;
 	}
 
-	public static unsafe o* TreeKeyOf(std.bl* _Val)
+	public static unsafe CStdString* TreeKeyOf(std.pair* _Val)
 	{
-		std.bl* ptr = _Val;
-		return (o*)ptr;
+		std.pair* ptr = _Val;
+		return (CStdString*)ptr;
 	}
 
 	/// <summary>
@@ -2111,7 +2111,7 @@ internal partial class Module
 	/// extends it.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool KeyLess(std.ba* _this, o* _Left, o* _Right)
+	public static unsafe bool KeyLess(std.less* _this, CStdString* _Left, CStdString* _Right)
 	{
 		bool result = StringLessThan((std.b*)_Left, (std.b*)_Right);
 		return result;
@@ -2121,7 +2121,7 @@ internal partial class Module
 	/// A null begin means there is no storage, and the result is 0 without the other pointers being
 	/// read.
 	/// </summary>
-	public static unsafe uint VectorCapacity(std.aq* _this)
+	public static unsafe uint VectorCapacity(std.vector* _this)
 	{
 		int num;
 		if (*(int*)((nint)_this + 4) == 0)
@@ -2135,7 +2135,7 @@ internal partial class Module
 		return (uint)num;
 	}
 
-	public static unsafe uint VectorSize(std.aq* _this)
+	public static unsafe uint VectorSize(std.vector* _this)
 	{
 		int num;
 		if (*(int*)((nint)_this + 4) == 0)
@@ -2149,17 +2149,17 @@ internal partial class Module
 		return (uint)num;
 	}
 
-	public static unsafe o* FillVector(std.aq* _this, o* _Ptr, uint _Count, o* _Val)
+	public static unsafe CStdString* FillVector(std.vector* _this, CStdString* _Ptr, uint _Count, CStdString* _Val)
 	{
-		UninitializedFill(_Ptr, _Count, _Val, (std.bb*)_this);
+		UninitializedFill(_Ptr, _Count, _Val, (std.stdstring_allocator*)_this);
 		nint num = (nint)_Ptr + (int)(_Count * 28u);
-		return (o*)num;
+		return (CStdString*)num;
 	}
 
-	public static unsafe std.ap.iterator* MapIteratorDecrement(std.ap.iterator* _this)
+	public static unsafe std._Tree.iterator* MapIteratorDecrement(std._Tree.iterator* _this)
 	{
-		MapConstIteratorDecrement((std.ap.const_iterator*)_this);
-		std.ap.iterator* result = _this;
+		MapConstIteratorDecrement((std._Tree.const_iterator*)_this);
+		std._Tree.iterator* result = _this;
 		return result;
 	}
 
@@ -2230,9 +2230,9 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe uint MapMaxSize(std.ap* _this)
+	public static unsafe uint MapMaxSize(std._Tree* _this)
 	{
-		uint result = PairAllocatorMaxSize((std.az*)((nint)_this + 3));
+		uint result = PairAllocatorMaxSize((std.pair_allocator*)((nint)_this + 3));
 		return result;
 	}
 
@@ -2241,13 +2241,13 @@ internal partial class Module
 	/// less. Example: with keys "a", "c" and "e", searching "d" gives the node for "e", and "f"
 	/// gives the head, that is MapEnd.
 	/// </summary>
-	public static unsafe std.bd._Node* TreeLowerBound(std.ap* _this, o* _Keyval)
+	public static unsafe std.bd._Node* TreeLowerBound(std._Tree* _this, CStdString* _Keyval)
 	{
 		std.bd._Node* pnode = (std.bd._Node*)(*(int*)TreeRootRef(_this));
 		std.bd._Node* result = (std.bd._Node*)(*(int*)((nint)_this + 4));
 		while (*TreeIsNil(pnode) == 0)
 		{
-			if (KeyLess((std.ba*)_this, TreeKey(pnode), _Keyval))
+			if (KeyLess((std.less*)_this, TreeKey(pnode), _Keyval))
 			{
 				pnode = (std.bd._Node*)(*(int*)TreeRight(pnode));
 			}
@@ -2260,20 +2260,20 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe std.ap.const_iterator* MapConstIteratorDecrement(std.ap.const_iterator* _this)
+	public static unsafe std._Tree.const_iterator* MapConstIteratorDecrement(std._Tree.const_iterator* _this)
 	{
 		TreeDecrement(_this);
-		std.ap.const_iterator* result = _this;
+		std._Tree.const_iterator* result = _this;
 		return result;
 	}
 
-	public static unsafe std.bd._Node** TreeRootRef(std.ap* _this)
+	public static unsafe std.bd._Node** TreeRootRef(std._Tree* _this)
 	{
 		std.bd._Node** result = TreeParent((std.bd._Node*)(*(int*)((nint)_this + 4)));
 		return result;
 	}
 
-	public static unsafe uint PairAllocatorMaxSize(std.az* param0)
+	public static unsafe uint PairAllocatorMaxSize(std.pair_allocator* param0)
 	{
 		uint num = 35791394u;
 		uint result;
@@ -2293,7 +2293,7 @@ internal partial class Module
 	/// element. Otherwise it goes to the left subtree's rightmost node. Failing that, it climbs
 	/// while coming from a left child and steps to the parent where it stops.
 	/// </summary>
-	public static unsafe void TreeDecrement(std.ap.const_iterator* _this)
+	public static unsafe void TreeDecrement(std._Tree.const_iterator* _this)
 	{
 		if (*TreeIsNil((std.bd._Node*)(*(int*)_this)) != 0)
 		{
@@ -2325,10 +2325,10 @@ internal partial class Module
 	/// <summary>
 	/// _Off counts elements and is scaled by 28 bytes; negative values step back.
 	/// </summary>
-	public static unsafe std.aq.iterator* VectorIteratorAdvance(std.aq.iterator* _this, int _Off)
+	public static unsafe std.vector.iterator* VectorIteratorAdvance(std.vector.iterator* _this, int _Off)
 	{
 		*(int*)_this = *(int*)_this + _Off * 28;
-		std.aq.iterator* result = _this;
+		std.vector.iterator* result = _this;
 		return result;
 	}
 
@@ -2336,7 +2336,7 @@ internal partial class Module
 	/// The byte difference divided by the 28-byte stride. Both iterators must come from the same
 	/// block.
 	/// </summary>
-	public static unsafe int VectorIteratorDistance(std.aq.const_iterator* _this, std.aq.const_iterator* _Right)
+	public static unsafe int VectorIteratorDistance(std.vector.const_iterator* _this, std.vector.const_iterator* _Right)
 	{
 		int result = (*(int*)_this - *(int*)_Right) / 28;
 		return result;
@@ -2380,21 +2380,21 @@ internal partial class Module
 		return result != 0;
 	}
 
-	public static unsafe o* UninitializedCopy(std.aq* _this, o* _First, o* _Last, o* _Ptr)
+	public static unsafe CStdString* UninitializedCopy(std.vector* _this, CStdString* _First, CStdString* _Last, CStdString* _Ptr)
 	{
-		o* result = UninitializedCopy(_First, _Last, _Ptr, (std.bb*)_this);
+		CStdString* result = UninitializedCopy(_First, _Last, _Ptr, (std.stdstring_allocator*)_this);
 		return result;
 	}
 
 	/// <summary>
 	/// Assigns rather than constructs, so every slot in the range must already be constructed.
 	/// </summary>
-	public static unsafe void FillStdStrings(o* _First, o* _Last, o* _Val)
+	public static unsafe void FillStdStrings(CStdString* _First, CStdString* _Last, CStdString* _Val)
 	{
 		while (_First != _Last)
 		{
 			SetStdString(_First, _Val);
-			_First = (o*)((nint)_First + 28);
+			_First = (CStdString*)((nint)_First + 28);
 		}
 	}
 
@@ -2405,13 +2405,13 @@ internal partial class Module
 	}
 
 	[SpecialName]
-	public static unsafe ca* ConstructIntPointer(ca* _this, int* arg)
+	public static unsafe IntPointer* ConstructIntPointer(IntPointer* _this, int* arg)
 	{
 		*(int*)_this = (int)arg;
 		return _this;
 	}
 
-	public static unsafe int* IntPointerValue(ca* _this)
+	public static unsafe int* IntPointerValue(IntPointer* _this)
 	{
 		int result = *(int*)_this;
 		return (int*)result;
@@ -2423,19 +2423,19 @@ internal partial class Module
 	/// Both ranges must hold constructed objects, since SetStdString assigns. Returns the new start
 	/// of the destination.
 	/// </summary>
-	public static unsafe o* CopyStdStringsBackward(o* _First, o* _Last, o* _Dest, std._Nonscalar_ptr_iterator_tag param3)
+	public static unsafe CStdString* CopyStdStringsBackward(CStdString* _First, CStdString* _Last, CStdString* _Dest, std._Nonscalar_ptr_iterator_tag param3)
 	{
 		while (_First != _Last)
 		{
-			_Last = (o*)((nint)_Last - 28);
-			_Dest = (o*)((nint)_Dest - 28);
+			_Last = (CStdString*)((nint)_Last - 28);
+			_Dest = (CStdString*)((nint)_Dest - 28);
 			SetStdString(_Dest, _Last);
 		}
-		o* result = _Dest;
+		CStdString* result = _Dest;
 		return result;
 	}
 
-	public static unsafe void ConstructStdStringAt(std.bb* _this, o* _Ptr, o* _Val)
+	public static unsafe void ConstructStdStringAt(std.stdstring_allocator* _this, CStdString* _Ptr, CStdString* _Val)
 	{
 		Construct(_Ptr, _Val);
 	}
@@ -3034,10 +3034,10 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe void DestroyStringStream(std.cg* _this)
+	public static unsafe void DestroyStringStream(std.basic_stringstream* _this)
 	{
-		DestroyBasicStringStream((std.cg*)((nint)_this + 76));
-		DestroyBasicIos((std.aa*)((nint)_this + 76));
+		DestroyBasicStringStream((std.basic_stringstream*)((nint)_this + 76));
+		DestroyBasicIos((std.basic_ios*)((nint)_this + 76));
 	}
 
 	public static unsafe void ConstructDocumentCopy(TiXmlDocument* this1, TiXmlDocument* copy)
@@ -3373,7 +3373,7 @@ internal partial class Module
 	/// <summary>
 	/// ORs _State into the current state. A value of 0 does nothing, so this can never clear bits.
 	/// </summary>
-	public static unsafe void SetState(std.aa* _this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
+	public static unsafe void SetState(std.basic_ios* _this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
 	{
 		if (_State != 0)
 		{
@@ -3381,73 +3381,73 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe std.ab* StreamBuffer(std.aa* _this)
+	public static unsafe std.basic_streambuf* StreamBuffer(std.basic_ios* _this)
 	{
 		int result = *(int*)((nint)_this + 40);
-		return (std.ab*)result;
+		return (std.basic_streambuf*)result;
 	}
 
 	/// <summary>
 	/// Default buffer behaviour: overflow, pbackfail and underflow always report EndOfFile, and
 	/// both seek functions return position -1.
 	/// </summary>
-	public static unsafe int StreamBufOverflow(std.ab* param0, int param1)
+	public static unsafe int StreamBufOverflow(std.basic_streambuf* param0, int param1)
 	{
 		int result = EndOfFile();
 		return result;
 	}
 
-	public static unsafe int StreamBufPbackfail(std.ab* param0, int param1)
+	public static unsafe int StreamBufPbackfail(std.basic_streambuf* param0, int param1)
 	{
 		int result = EndOfFile();
 		return result;
 	}
 
-	public static unsafe int StreamBufShowManyC(std.ab* param0)
+	public static unsafe int StreamBufShowManyC(std.basic_streambuf* param0)
 	{
 		int result = 0;
 		return result;
 	}
 
-	public static unsafe int StreamBufUnderflow(std.ab* param0)
+	public static unsafe int StreamBufUnderflow(std.basic_streambuf* param0)
 	{
 		int result = EndOfFile();
 		return result;
 	}
 
-	public static unsafe std.z* StreamBufSeekOff(std.ab* _this, std.z* _ReturnValue, int param2, int param3, int param4)
+	public static unsafe std.fpos* StreamBufSeekOff(std.basic_streambuf* _this, std.fpos* _ReturnValue, int param2, int param3, int param4)
 	{
 		ConstructStreamPos(_ReturnValue, -1);
-		std.z* result = _ReturnValue;
+		std.fpos* result = _ReturnValue;
 		return result;
 	}
 
-	public static unsafe std.z* StreamBufSeekPos(std.ab* _this, std.z* _ReturnValue, std.z param2, int param3)
+	public static unsafe std.fpos* StreamBufSeekPos(std.basic_streambuf* _this, std.fpos* _ReturnValue, std.fpos param2, int param3)
 	{
 		ConstructStreamPos(_ReturnValue, -1);
-		std.z* result = _ReturnValue;
+		std.fpos* result = _ReturnValue;
 		return result;
 	}
 
-	public static unsafe std.ab* StreamBufSetBuf(std.ab* _this, sbyte* param1, int param2)
+	public static unsafe std.basic_streambuf* StreamBufSetBuf(std.basic_streambuf* _this, sbyte* param1, int param2)
 	{
-		std.ab* result = _this;
+		std.basic_streambuf* result = _this;
 		return result;
 	}
 
-	public static unsafe int StreamBufSync(std.ab* param0)
+	public static unsafe int StreamBufSync(std.basic_streambuf* param0)
 	{
 		int result = 0;
 		return result;
 	}
 
-	public static unsafe void StreamBufImbue(std.ab* _this, std.locale* param1)
+	public static unsafe void StreamBufImbue(std.basic_streambuf* _this, std.locale* param1)
 	{
 	}
 
-	public static unsafe std.b* StringStreamStr(std.cg* _this, std.b* _dummy)
+	public static unsafe std.b* StringStreamStr(std.basic_stringstream* _this, std.b* _dummy)
 	{
-		StringBufStr((std.cn*)((nint)_this + 4), _dummy);
+		StringBufStr((std.basic_stringbuf*)((nint)_this + 4), _dummy);
 		std.b* result = _dummy;
 		return result;
 	}
@@ -3457,29 +3457,29 @@ internal partial class Module
 	/// neither StreamBufPptr nor offset 60 lies past StreamBufGptr. Otherwise offset 60 is first raised to StreamBufPptr if it is
 	/// behind, and then becomes the end passed to StreamBufSetg.
 	/// </summary>
-	public static unsafe int StringBufUnderflow(std.cn* _this)
+	public static unsafe int StringBufUnderflow(std.basic_stringbuf* _this)
 	{
 		int result;
-		if (StreamBufGptr((std.ab*)_this) == null)
+		if (StreamBufGptr((std.basic_streambuf*)_this) == null)
 		{
 			result = EndOfFile();
 		}
-		else if ((nuint)StreamBufGptr((std.ab*)_this) < (nuint)StreamBufEgptr((std.ab*)_this))
+		else if ((nuint)StreamBufGptr((std.basic_streambuf*)_this) < (nuint)StreamBufEgptr((std.basic_streambuf*)_this))
 		{
-			result = ToIntType(StreamBufGptr((std.ab*)_this));
+			result = ToIntType(StreamBufGptr((std.basic_streambuf*)_this));
 		}
-		else if ((*(int*)((nint)_this + 64) & 4) != 0 || StreamBufPptr((std.ab*)_this) == null || (nuint)StreamBufPptr((std.ab*)_this) <= (nuint)StreamBufGptr((std.ab*)_this) && !((uint)(*(int*)((nint)_this + 60)) > (nuint)StreamBufGptr((std.ab*)_this)))
+		else if ((*(int*)((nint)_this + 64) & 4) != 0 || StreamBufPptr((std.basic_streambuf*)_this) == null || (nuint)StreamBufPptr((std.basic_streambuf*)_this) <= (nuint)StreamBufGptr((std.basic_streambuf*)_this) && !((uint)(*(int*)((nint)_this + 60)) > (nuint)StreamBufGptr((std.basic_streambuf*)_this)))
 		{
 			result = EndOfFile();
 		}
 		else
 		{
-			if (!((uint)(*(int*)((nint)_this + 60)) >= (nuint)StreamBufPptr((std.ab*)_this)))
+			if (!((uint)(*(int*)((nint)_this + 60)) >= (nuint)StreamBufPptr((std.basic_streambuf*)_this)))
 			{
-				*(int*)((nint)_this + 60) = (int)StreamBufPptr((std.ab*)_this);
+				*(int*)((nint)_this + 60) = (int)StreamBufPptr((std.basic_streambuf*)_this);
 			}
-			StreamBufSetg((std.ab*)_this, StreamBufEback((std.ab*)_this), StreamBufGptr((std.ab*)_this), (sbyte*)(*(int*)((nint)_this + 60)));
-			result = ToIntType(StreamBufGptr((std.ab*)_this));
+			StreamBufSetg((std.basic_streambuf*)_this, StreamBufEback((std.basic_streambuf*)_this), StreamBufGptr((std.basic_streambuf*)_this), (sbyte*)(*(int*)((nint)_this + 60)));
+			result = ToIntType(StreamBufGptr((std.basic_streambuf*)_this));
 		}
 		return result;
 	}
@@ -3490,34 +3490,34 @@ internal partial class Module
 	/// otherwise it becomes -1. Example: with 10 bytes written, _Way 2 and _Off -3 give 7. Seeking
 	/// from the current position fails when _Which has both bits 1 and 2 set.
 	/// </summary>
-	public static unsafe std.z* StringBufSeekOff(std.cn* _this, std.z* _ReturnValue, int _Off, int _Way, int _Which)
+	public static unsafe std.fpos* StringBufSeekOff(std.basic_stringbuf* _this, std.fpos* _ReturnValue, int _Off, int _Way, int _Which)
 	{
 		// The mark at offset 60 is raised to StreamBufPptr first, so seeks can reach data written since it
 		// was last updated.
-		if (StreamBufPptr((std.ab*)_this) != null && !((uint)(*(int*)((nint)_this + 60)) >= (nuint)StreamBufPptr((std.ab*)_this)))
+		if (StreamBufPptr((std.basic_streambuf*)_this) != null && !((uint)(*(int*)((nint)_this + 60)) >= (nuint)StreamBufPptr((std.basic_streambuf*)_this)))
 		{
-			*(int*)((nint)_this + 60) = (int)StreamBufPptr((std.ab*)_this);
+			*(int*)((nint)_this + 60) = (int)StreamBufPptr((std.basic_streambuf*)_this);
 		}
-		if ((_Which & 1) != 0 && StreamBufGptr((std.ab*)_this) != null)
+		if ((_Which & 1) != 0 && StreamBufGptr((std.basic_streambuf*)_this) != null)
 		{
 			if (_Way == 2)
 			{
-				_Off += (int)(*(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this));
+				_Off += (int)(*(int*)((nint)_this + 60) - (nint)StreamBufEback((std.basic_streambuf*)_this));
 			}
 			else if (_Way == 1 && (_Which & 2) == 0)
 			{
-				_Off += (int)((nint)StreamBufGptr((std.ab*)_this) - (nint)StreamBufEback((std.ab*)_this));
+				_Off += (int)((nint)StreamBufGptr((std.basic_streambuf*)_this) - (nint)StreamBufEback((std.basic_streambuf*)_this));
 			}
 			else if (_Way != 0)
 			{
 				_Off = -1;
 			}
-			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this)))
+			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)StreamBufEback((std.basic_streambuf*)_this)))
 			{
-				StreamBufGbump((std.ab*)_this, (int)((nint)StreamBufEback((std.ab*)_this) - (nint)StreamBufGptr((std.ab*)_this) + _Off));
-				if ((_Which & 2) != 0 && StreamBufPptr((std.ab*)_this) != null)
+				StreamBufGbump((std.basic_streambuf*)_this, (int)((nint)StreamBufEback((std.basic_streambuf*)_this) - (nint)StreamBufGptr((std.basic_streambuf*)_this) + _Off));
+				if ((_Which & 2) != 0 && StreamBufPptr((std.basic_streambuf*)_this) != null)
 				{
-					StreamBufSetp((std.ab*)_this, StreamBufPbase((std.ab*)_this), StreamBufGptr((std.ab*)_this), StreamBufEpptr((std.ab*)_this));
+					StreamBufSetp((std.basic_streambuf*)_this, StreamBufPbase((std.basic_streambuf*)_this), StreamBufGptr((std.basic_streambuf*)_this), StreamBufEpptr((std.basic_streambuf*)_this));
 				}
 			}
 			else
@@ -3525,23 +3525,23 @@ internal partial class Module
 				_Off = -1;
 			}
 		}
-		else if ((_Which & 2) != 0 && StreamBufPptr((std.ab*)_this) != null)
+		else if ((_Which & 2) != 0 && StreamBufPptr((std.basic_streambuf*)_this) != null)
 		{
 			if (_Way == 2)
 			{
-				_Off += (int)(*(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this));
+				_Off += (int)(*(int*)((nint)_this + 60) - (nint)StreamBufEback((std.basic_streambuf*)_this));
 			}
 			else if (_Way == 1)
 			{
-				_Off += (int)((nint)StreamBufPptr((std.ab*)_this) - (nint)StreamBufEback((std.ab*)_this));
+				_Off += (int)((nint)StreamBufPptr((std.basic_streambuf*)_this) - (nint)StreamBufEback((std.basic_streambuf*)_this));
 			}
 			else if (_Way != 0)
 			{
 				_Off = -1;
 			}
-			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)StreamBufEback((std.ab*)_this)))
+			if (0 <= _Off && !(_Off > *(int*)((nint)_this + 60) - (nint)StreamBufEback((std.basic_streambuf*)_this)))
 			{
-				StreamBufPbump((std.ab*)_this, (int)((nint)StreamBufEback((std.ab*)_this) - (nint)StreamBufPptr((std.ab*)_this) + _Off));
+				StreamBufPbump((std.basic_streambuf*)_this, (int)((nint)StreamBufEback((std.basic_streambuf*)_this) - (nint)StreamBufPptr((std.basic_streambuf*)_this) + _Off));
 			}
 			else
 			{
@@ -3553,7 +3553,7 @@ internal partial class Module
 			_Off = -1;
 		}
 		ConstructStreamPos(_ReturnValue, _Off);
-		std.z* result = _ReturnValue;
+		std.fpos* result = _ReturnValue;
 		return result;
 	}
 
@@ -3568,10 +3568,10 @@ internal partial class Module
 		return (void*)result;
 	}
 
-	public static unsafe void DestroyIStream(std.k* _this)
+	public static unsafe void DestroyIStream(std.basic_istream* _this)
 	{
-		DestroyBasicIStream((std.k*)((nint)_this + 4));
-		DestroyBasicIos((std.aa*)((nint)_this + 4));
+		DestroyBasicIStream((std.basic_istream*)((nint)_this + 4));
+		DestroyBasicIos((std.basic_ios*)((nint)_this + 4));
 	}
 
 	public static unsafe std.b* AppendString(std.b* _this, sbyte* _Ptr)
@@ -3584,7 +3584,7 @@ internal partial class Module
 	/// A stream with no buffer pointer at offset 40 always keeps bit 4 set, whatever state is asked
 	/// for.
 	/// </summary>
-	public static unsafe void ClearState(std.aa* _this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
+	public static unsafe void ClearState(std.basic_ios* _this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
 	{
 		int state;
 		if (*(int*)((nint)_this + 40) == 0)
@@ -3598,13 +3598,13 @@ internal partial class Module
 		IosBaseClear((std.ios_base*)_this, state, _Except);
 	}
 
-	public static unsafe sbyte StreamFill(std.aa* _this)
+	public static unsafe sbyte StreamFill(std.basic_ios* _this)
 	{
 		sbyte result = *(sbyte*)((nint)_this + 48);
 		return result;
 	}
 
-	public static unsafe void StreamBufLock(std.ab* _this)
+	public static unsafe void StreamBufLock(std.basic_streambuf* _this)
 	{
 		LockMutex((std._Mutex*)((nint)_this + 4));
 	}
@@ -3613,23 +3613,23 @@ internal partial class Module
 	/// Frees the buffer only when bit 1 marks it as owned. It then clears the pointers, the offset
 	/// 60 mark and bit 1, so a repeated call frees nothing.
 	/// </summary>
-	public static unsafe void StringBufTidy(std.cn* _this)
+	public static unsafe void StringBufTidy(std.basic_stringbuf* _this)
 	{
 		if ((*(int*)((nint)_this + 64) & 1) != 0)
 		{
 			sbyte* pointer;
-			if (StreamBufPptr((std.ab*)_this) != null)
+			if (StreamBufPptr((std.basic_streambuf*)_this) != null)
 			{
-				pointer = StreamBufEpptr((std.ab*)_this);
+				pointer = StreamBufEpptr((std.basic_streambuf*)_this);
 			}
 			else
 			{
-				pointer = StreamBufEgptr((std.ab*)_this);
+				pointer = StreamBufEgptr((std.basic_streambuf*)_this);
 			}
-			DeallocateChars((std.w*)((nint)_this + 68), StreamBufEback((std.ab*)_this), (uint)(int)((nint)pointer - (nint)StreamBufEback((std.ab*)_this)));
+			DeallocateChars((std.char_allocator*)((nint)_this + 68), StreamBufEback((std.basic_streambuf*)_this), (uint)(int)((nint)pointer - (nint)StreamBufEback((std.basic_streambuf*)_this)));
 		}
-		StreamBufSetg((std.ab*)_this, null, null, null);
-		StreamBufSetp((std.ab*)_this, null, null);
+		StreamBufSetg((std.basic_streambuf*)_this, null, null, null);
+		StreamBufSetp((std.basic_streambuf*)_this, null, null);
 		*(int*)((nint)_this + 60) = 0;
 		*(int*)((nint)_this + 64) = *(int*)((nint)_this + 64) & -2;
 	}
@@ -3639,7 +3639,7 @@ internal partial class Module
 	/// truncated to int.
 	/// </summary>
 	[SpecialName]
-	public static unsafe std.z* ConstructStreamPos(std.z* _this, int _Off)
+	public static unsafe std.fpos* ConstructStreamPos(std.fpos* _this, int _Off)
 	{
 		*(int*)_this = _Off;
 		*(long*)((nint)_this + 8) = _Fpz;
@@ -3647,21 +3647,21 @@ internal partial class Module
 		return _this;
 	}
 
-	public static unsafe int StreamPosOffset(std.z* _this)
+	public static unsafe int StreamPosOffset(std.fpos* _this)
 	{
 		int result = *(int*)_this + (int)(*(long*)((nint)_this + 8));
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool IStreamSentryOk(std.k.sentry* _this)
+	public static unsafe bool IStreamSentryOk(std.basic_istream.sentry* _this)
 	{
 		byte result = *(byte*)((nint)_this + 4);
 		return result != 0;
 	}
 
 	[SpecialName]
-	public static unsafe std.cl* ConstructStreambufIterator(std.cl* _this, std.ab* _Sb)
+	public static unsafe std.istreambuf_iterator* ConstructStreambufIterator(std.istreambuf_iterator* _this, std.basic_streambuf* _Sb)
 	{
 		*(sbyte*)_this = 0;
 		*(int*)((nint)_this + 4) = (int)_Sb;
@@ -3669,23 +3669,23 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool StreambufIteratorFailed(std.cl* _this)
+	public static unsafe bool StreambufIteratorFailed(std.istreambuf_iterator* _this)
 	{
 		byte result = *(byte*)_this;
 		return result != 0;
 	}
 
-	public static unsafe std.k* StreamTie(std.aa* _this)
+	public static unsafe std.basic_istream* StreamTie(std.basic_ios* _this)
 	{
 		int result = *(int*)((nint)_this + 44);
-		return (std.k*)result;
+		return (std.basic_istream*)result;
 	}
 
 	/// <summary>
 	/// A null _Strbuf leaves bit 4 set from the start, in line with ClearState. Only standard
 	/// streams are registered through AddStandardStream; other streams get 0 at offset 4.
 	/// </summary>
-	public static unsafe void InitStream(std.aa* _this, std.ab* _Strbuf, [MarshalAs(UnmanagedType.U1)] bool _Isstd)
+	public static unsafe void InitStream(std.basic_ios* _this, std.basic_streambuf* _Strbuf, [MarshalAs(UnmanagedType.U1)] bool _Isstd)
 	{
 		InitIosBase((std.ios_base*)_this);
 		*(int*)((nint)_this + 40) = (int)_Strbuf;
@@ -3705,7 +3705,7 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe void StreamBufUnlock(std.ab* _this)
+	public static unsafe void StreamBufUnlock(std.basic_streambuf* _this)
 	{
 		UnlockMutex((std._Mutex*)((nint)_this + 4));
 	}
@@ -3716,25 +3716,25 @@ internal partial class Module
 	/// clear, StreamBufSetg is set over the copy; with bit 2 clear, StreamBufSetp is. Bit 1 then marks the copy as
 	/// owned, and StringBufTidy checks that bit before freeing.
 	/// </summary>
-	public static unsafe void StringBufInit(std.cn* _this, sbyte* _Ptr, uint _Count, int _State)
+	public static unsafe void StringBufInit(std.basic_stringbuf* _this, sbyte* _Ptr, uint _Count, int _State)
 	{
 		*(int*)((nint)_this + 60) = 0;
 		*(int*)((nint)_this + 64) = _State;
 		if (_Count != 0u && (*(int*)((nint)_this + 64) & 6) != 6)
 		{
-			sbyte* ptr = AllocateChars((std.w*)((nint)_this + 68), _Count);
+			sbyte* ptr = AllocateChars((std.char_allocator*)((nint)_this + 68), _Count);
 			CopyChars(ptr, _Ptr, _Count);
 			*(int*)((nint)_this + 60) = (int)((nint)ptr + (int)_Count);
 			if ((*(int*)((nint)_this + 64) & 4) == 0)
 			{
-				StreamBufSetg((std.ab*)_this, ptr, ptr, ptr + (int)_Count);
+				StreamBufSetg((std.basic_streambuf*)_this, ptr, ptr, ptr + (int)_Count);
 			}
 			if ((*(int*)((nint)_this + 64) & 2) == 0)
 			{
-				StreamBufSetp((std.ab*)_this, ptr, ptr + (int)_Count);
-				if (StreamBufGptr((std.ab*)_this) == null)
+				StreamBufSetp((std.basic_streambuf*)_this, ptr, ptr + (int)_Count);
+				if (StreamBufGptr((std.basic_streambuf*)_this) == null)
 				{
-					StreamBufSetg((std.ab*)_this, ptr, null, ptr);
+					StreamBufSetg((std.basic_streambuf*)_this, ptr, null, ptr);
 				}
 			}
 			*(int*)((nint)_this + 64) |= 1;
@@ -3745,7 +3745,7 @@ internal partial class Module
 	/// Converts open-mode bits into the inverted bits StringBufInit tests. A missing 1 sets 4, a
 	/// missing 2 sets 2, and 8 passes through. Example: 1 gives 2, 2 gives 4, 3 gives 0.
 	/// </summary>
-	public static unsafe int StringBufMode(std.cn* _this, int _Mode)
+	public static unsafe int StringBufMode(std.basic_stringbuf* _this, int _Mode)
 	{
 		int num = 0;
 		if ((_Mode & 1) == 0)
@@ -3769,7 +3769,7 @@ internal partial class Module
 	/// when it is nonzero, a conversion byte chosen by bits 12288, and a terminator. _Fmt therefore
 	/// needs room for 8 bytes.
 	/// </summary>
-	public static unsafe sbyte* MakeFloatFormat(std.cm* _this, sbyte* _Fmt, sbyte _Spec, int _Flags)
+	public static unsafe sbyte* MakeFloatFormat(std.num_put* _this, sbyte* _Fmt, sbyte _Spec, int _Flags)
 	{
 		sbyte* ptr = _Fmt;
 		*ptr = 37;
@@ -3824,7 +3824,7 @@ internal partial class Module
 	/// bytes when *_Spec is 76. A conversion byte and a terminator follow, at most 8 bytes in all.
 	/// _Spec[1] is read unless bits 3584 select 1024 or 2048, so _Spec needs two readable bytes.
 	/// </summary>
-	public static unsafe sbyte* MakeIntFormat(std.cm* _this, sbyte* _Fmt, sbyte* _Spec, int _Flags)
+	public static unsafe sbyte* MakeIntFormat(std.num_put* _this, sbyte* _Fmt, sbyte* _Spec, int _Flags)
 	{
 		sbyte* ptr = _Fmt;
 		*ptr = 37;
@@ -3886,33 +3886,33 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe sbyte DecimalPoint(std.co* _this)
+	public static unsafe sbyte DecimalPoint(std.numpunct* _this)
 	{
 		sbyte result = *(sbyte*)((nint)_this + 12);
 		return result;
 	}
 
-	public static unsafe sbyte ThousandsSeparator(std.co* _this)
+	public static unsafe sbyte ThousandsSeparator(std.numpunct* _this)
 	{
 		sbyte result = *(sbyte*)((nint)_this + 13);
 		return result;
 	}
 
-	public static unsafe std.b* NumpunctGrouping(std.co* _this, std.b* _dummy)
+	public static unsafe std.b* NumpunctGrouping(std.numpunct* _this, std.b* _dummy)
 	{
 		ConstructString(_dummy, (sbyte*)(*(int*)((nint)_this + 8)));
 		std.b* result = _dummy;
 		return result;
 	}
 
-	public static unsafe std.b* NumpunctFalseName(std.co* _this, std.b* _dummy)
+	public static unsafe std.b* NumpunctFalseName(std.numpunct* _this, std.b* _dummy)
 	{
 		ConstructString(_dummy, (sbyte*)(*(int*)((nint)_this + 16)));
 		std.b* result = _dummy;
 		return result;
 	}
 
-	public static unsafe std.b* NumpunctTrueName(std.co* _this, std.b* _dummy)
+	public static unsafe std.b* NumpunctTrueName(std.numpunct* _this, std.b* _dummy)
 	{
 		ConstructString(_dummy, (sbyte*)(*(int*)((nint)_this + 20)));
 		std.b* result = _dummy;
@@ -3948,7 +3948,7 @@ internal partial class Module
 	/// 12, 24, 28, 40 and 44). The object must not be copied bytewise after this. StreamBufSetp and StreamBufSetg are
 	/// then called with nulls.
 	/// </summary>
-	public static unsafe void StreamBufInit(std.ab* _this)
+	public static unsafe void StreamBufInit(std.basic_streambuf* _this)
 	{
 		*(int*)((nint)_this + 16) = (int)((nint)_this + 8);
 		*(int*)((nint)_this + 20) = (int)((nint)_this + 12);
@@ -3960,15 +3960,15 @@ internal partial class Module
 		StreamBufSetg(_this, null, null, null);
 	}
 
-	public static unsafe std.cl* StreambufIteratorDereference(std.cl* _this)
+	public static unsafe std.istreambuf_iterator* StreambufIteratorDereference(std.istreambuf_iterator* _this)
 	{
-		std.cl* result = _this;
+		std.istreambuf_iterator* result = _this;
 		return result;
 	}
 
-	public static unsafe std.cl* StreambufIteratorIncrement(std.cl* _this)
+	public static unsafe std.istreambuf_iterator* StreambufIteratorIncrement(std.istreambuf_iterator* _this)
 	{
-		std.cl* result = _this;
+		std.istreambuf_iterator* result = _this;
 		return result;
 	}
 
@@ -3976,7 +3976,7 @@ internal partial class Module
 	/// Releases the three strings read by NumpunctGrouping (offset 8), NumpunctFalseName (16) and
 	/// NumpunctTrueName (20). Those readers must not be used afterwards.
 	/// </summary>
-	public static unsafe void DestroyNumpunct(std.co* _this)
+	public static unsafe void DestroyNumpunct(std.numpunct* _this)
 	{
 		CrtFree((void*)(*(int*)((nint)_this + 8)));
 		CrtFree((void*)(*(int*)((nint)_this + 16)));
@@ -4009,9 +4009,9 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe void DestroyOStreamSentry(std.m.sentry* _this)
+	public static unsafe void DestroyOStreamSentry(std.basic_ostream.sentry* _this)
 	{
-		DestroySentryBase((std.m._Sentry_base*)_this);
+		DestroySentryBase((std.basic_ostream._Sentry_base*)_this);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -4220,7 +4220,7 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool OStreamSentryOk(std.m.sentry* _this)
+	public static unsafe bool OStreamSentryOk(std.basic_ostream.sentry* _this)
 	{
 		byte result = *(byte*)((nint)_this + 4);
 		return result != 0;

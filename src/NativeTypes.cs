@@ -17,7 +17,7 @@ namespace std
 	/// allocator&lt;char&gt;.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	internal struct w
+	internal struct char_allocator
 	{
 	}
 
@@ -25,7 +25,7 @@ namespace std
 	/// _String_val&lt;char&gt;: the allocator, before the string's fields.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 4)]
-	internal struct ad
+	internal struct _String_val
 	{
 	}
 
@@ -87,7 +87,7 @@ namespace std
 	/// map&lt;CStdString, ...&gt;: +4 head node, +8 count.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 12)]
-	internal struct ap
+	internal struct _Tree
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 4)]
 		internal struct iterator
@@ -104,7 +104,7 @@ namespace std
 	/// vector&lt;CStdString&gt;: +4 first, +8 last, +12 end.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
-	internal struct aq
+	internal struct vector
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 4)]
 		internal struct iterator
@@ -118,27 +118,27 @@ namespace std
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 12)]
-	internal struct av
+	internal struct map
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	internal struct az
+	internal struct pair_allocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	internal struct ba
+	internal struct less
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	internal struct bb
+	internal struct stdstring_allocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 4)]
-	internal struct bc
+	internal struct _Vector_val
 	{
 	}
 
@@ -158,17 +158,17 @@ namespace std
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	internal struct bf
+	internal struct node_allocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	internal struct bg
+	internal struct node_pointer_allocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	internal struct bk
+	internal struct _Tmap_traits
 	{
 	}
 
@@ -176,7 +176,7 @@ namespace std
 	/// A map's stored pair, the key string first.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 120)]
-	internal struct bl
+	internal struct pair
 	{
 	}
 
@@ -192,7 +192,7 @@ namespace std
 	/// fpos: +0 offset, +8 file position, +16 conversion state.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
-	internal struct z
+	internal struct fpos
 	{
 	}
 
@@ -200,7 +200,7 @@ namespace std
 	/// basic_ios: ios_base, then +40 stream buffer, +44 tie, +48 fill char.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 52)]
-	internal struct aa
+	internal struct basic_ios
 	{
 	}
 
@@ -208,7 +208,7 @@ namespace std
 	/// basic_streambuf: +4 mutex, the pointer slots from +8 to +52, +56 locale.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 60)]
-	internal struct ab
+	internal struct basic_streambuf
 	{
 	}
 
@@ -216,7 +216,7 @@ namespace std
 	/// basic_stringstream: +4 its stringbuf, +76 its basic_ios.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 128)]
-	internal struct cg
+	internal struct basic_stringstream
 	{
 	}
 
@@ -224,7 +224,7 @@ namespace std
 	/// basic_stringbuf: the streambuf, then +60 written-data mark, +64 mode bits, +68 allocator.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 72)]
-	internal struct cn
+	internal struct basic_stringbuf
 	{
 	}
 
@@ -232,7 +232,7 @@ namespace std
 	/// basic_istream: its basic_ios at +4.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 56)]
-	internal struct k
+	internal struct basic_istream
 	{
 		/// <summary>
 		/// +4 the ok flag.
@@ -247,7 +247,7 @@ namespace std
 	/// basic_ostream: its basic_ios at +4.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 56)]
-	internal struct m
+	internal struct basic_ostream
 	{
 		/// <summary>
 		/// +4 the ok flag.
@@ -270,12 +270,12 @@ namespace std
 	/// istreambuf_iterator: +0 failed flag, +4 stream buffer.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	internal struct cl
+	internal struct istreambuf_iterator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	internal struct cm
+	internal struct num_put
 	{
 	}
 
@@ -284,7 +284,7 @@ namespace std
 	/// name, +20 true name.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
-	internal struct co
+	internal struct numpunct
 	{
 	}
 
@@ -298,7 +298,7 @@ namespace std
 /// CStdString, laid out as std::string.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 28)]
-internal struct o
+internal struct CStdString
 {
 }
 
@@ -306,7 +306,7 @@ internal struct o
 /// +0 an int pointer.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct ca
+internal struct IntPointer
 {
 }
 

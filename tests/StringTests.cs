@@ -65,7 +65,7 @@ public unsafe class StringTests
 	[Fact]
 	public void RemovesEveryCopyOfAChar()
 	{
-		o* str = (o*)Native.Text(",a,,b,");
+		CStdString* str = (CStdString*)Native.Text(",a,,b,");
 		Assert.Equal(4, Module.RemoveChar(str, 44));
 		Assert.Equal("ab", Native.Read((std.b*)str));
 		Assert.Equal(0, Module.RemoveChar(str, 44));
@@ -74,7 +74,7 @@ public unsafe class StringTests
 	[Fact]
 	public void EqualsWithAndWithoutCase()
 	{
-		o* str = (o*)Native.Text("Colour");
+		CStdString* str = (CStdString*)Native.Text("Colour");
 		Assert.True(Module.EqualsString(str, Native.C("cOLOUR"), false));
 		Assert.False(Module.EqualsString(str, Native.C("cOLOUR"), true));
 		Assert.False(Module.EqualsString(str, Native.C("colours"), false));
@@ -104,7 +104,7 @@ public unsafe class StringTests
 		Assert.Equal("0A|-0042|  xy|0xff|%", Module.Chars(text));
 	}
 
-	private static std.bd._Node* Node(std.ap* map, string key)
+	private static std.bd._Node* Node(std._Tree* map, string key)
 	{
 		std.bd._Node* result = Module.BuyNode(map);
 		Module.ConstructString((std.b*)Module.TreeValue(result), Native.Text(key));
@@ -116,12 +116,12 @@ public unsafe class StringTests
 	[Fact]
 	public void AMapWalksInKeyOrderAndIsDestroyed()
 	{
-		std.ap* map = (std.ap*)Module.@new(12u);
+		std._Tree* map = (std._Tree*)Module.@new(12u);
 		Module.TreeInit(map);
-		std.ap.iterator first, end;
+		std._Tree.iterator first, end;
 		Module.MapBegin(map, &first);
 		Module.MapEnd(map, &end);
-		Assert.False(Module.MapIteratorNotEqual((std.ap.const_iterator*)&first, (std.ap.const_iterator*)&end));
+		Assert.False(Module.MapIteratorNotEqual((std._Tree.const_iterator*)&first, (std._Tree.const_iterator*)&end));
 		// "a" at the root with "b" as its right child; turning left makes "b" the root.
 		std.bd._Node* a = Node(map, "a");
 		std.bd._Node* b = Node(map, "b");
@@ -139,11 +139,11 @@ public unsafe class StringTests
 		Module.MapIteratorIncrement(&first);
 		Assert.Equal("b", Native.Read((std.b*)Module.MapIteratorDereference(&first)));
 		Module.MapIteratorIncrement(&first);
-		Assert.False(Module.MapIteratorNotEqual((std.ap.const_iterator*)&first, (std.ap.const_iterator*)&end));
+		Assert.False(Module.MapIteratorNotEqual((std._Tree.const_iterator*)&first, (std._Tree.const_iterator*)&end));
 		Module.MapIteratorDecrement(&first);
 		Assert.Equal("b", Native.Read((std.b*)Module.MapIteratorDereference(&first)));
-		Module.MapLowerBound(map, &first, (o*)Native.Text("aa"));
+		Module.MapLowerBound(map, &first, (CStdString*)Native.Text("aa"));
 		Assert.Equal("b", Native.Read((std.b*)Module.MapIteratorDereference(&first)));
-		Module.DestroyStringMap((std.av*)map);
+		Module.DestroyStringMap((std.map*)map);
 	}
 }
