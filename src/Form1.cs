@@ -187,7 +187,7 @@ namespace RGBColorPicker
 		/// </summary>
 		private static unsafe CStdString* NewString(string text)
 		{
-			CStdString* result = Module.ConstructStdString((CStdString*)Module.@new(28u));
+			CStdString* result = Module.ConstructStdString((CStdString*)Module.@new((uint)sizeof(CStdString)));
 			Module.SetText((std.b*)result, text);
 			return result;
 		}

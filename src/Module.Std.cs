@@ -9,10 +9,13 @@ internal partial class Module
 	private static unsafe HINSTANCE__** resourceHandle;
 
 	/// <summary>
-	/// The zero file position and the initial conversion state.
+	/// The zero file position.
 	/// </summary>
 	public static long _Fpz;
 
+	/// <summary>
+	/// The initial conversion state.
+	/// </summary>
 	public static int _Stinit;
 
 	/// <summary>
@@ -31,17 +34,17 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void ReallocateString(std.b* _this, uint _Newsize, uint _Oldlen)
 	{
-		uint num = _Newsize | 15u;
+		uint newCapacity = _Newsize | 15u;
 		uint capacity = (uint)(*(int*)((nint)_this + 24));
-		if (StringMaxSize(_this) < num)
+		if (StringMaxSize(_this) < newCapacity)
 		{
-			num = _Newsize;
+			newCapacity = _Newsize;
 		}
-		else if (num / 3u < capacity / 2u && capacity <= StringMaxSize(_this) - capacity / 2u)
+		else if (newCapacity / 3u < capacity / 2u && capacity <= StringMaxSize(_this) - capacity / 2u)
 		{
-			num = capacity + capacity / 2u;
+			newCapacity = capacity + capacity / 2u;
 		}
-		sbyte* ptr = AllocateChars((std.char_allocator*)_this, num + 1u);
+		sbyte* ptr = AllocateChars((std.char_allocator*)_this, newCapacity + 1u);
 		if (0u < _Oldlen)
 		{
 			CopyChars(ptr, StringBuffer(_this), _Oldlen);
@@ -51,7 +54,7 @@ internal partial class Module
 			DeallocateChars((std.char_allocator*)_this, StringBuffer(_this), capacity + 1u);
 		}
 		*(int*)((nint)_this + 4) = (int)ptr;
-		*(int*)((nint)_this + 24) = (int)num;
+		*(int*)((nint)_this + 24) = (int)newCapacity;
 		SetStringEnd(_this, _Oldlen);
 	}
 
@@ -111,15 +114,15 @@ internal partial class Module
 		{
 			return AppendString(_this, _this, (uint)(_Ptr - StringBuffer(_this)), _Count);
 		}
-		if (4294967295u - (uint)(*(int*)((nint)_this + 20)) <= _Count)
+		if (uint.MaxValue - (uint)(*(int*)((nint)_this + 20)) <= _Count)
 		{
 			ThrowLengthError((std._String_base*)_this);
 		}
-		uint num = (uint)(*(int*)((nint)_this + 20)) + _Count;
-		if (0u < _Count && GrowString(_this, num, false))
+		uint newLength = (uint)(*(int*)((nint)_this + 20)) + _Count;
+		if (0u < _Count && GrowString(_this, newLength, false))
 		{
 			CopyChars((sbyte*)((nint)StringBuffer(_this) + *(int*)((nint)_this + 20)), _Ptr, _Count);
-			SetStringEnd(_this, num);
+			SetStringEnd(_this, newLength);
 		}
 		std.b* result = _this;
 		return result;
@@ -135,16 +138,16 @@ internal partial class Module
 		{
 			ThrowOutOfRange((std._String_base*)_this);
 		}
-		if (4294967295u - (uint)(*(int*)((nint)_this + 20)) <= _Count)
+		if (uint.MaxValue - (uint)(*(int*)((nint)_this + 20)) <= _Count)
 		{
 			ThrowLengthError((std._String_base*)_this);
 		}
-		uint num = (uint)(*(int*)((nint)_this + 20)) + _Count;
-		if (0u < _Count && GrowString(_this, num, false))
+		uint newLength = (uint)(*(int*)((nint)_this + 20)) + _Count;
+		if (0u < _Count && GrowString(_this, newLength, false))
 		{
 			MoveChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off + (int)_Count), (sbyte*)((nint)StringBuffer(_this) + (int)_Off), (uint)(*(int*)((nint)_this + 20)) - _Off);
 			CopyChars((sbyte*)((nint)StringBuffer(_this) + (int)_Off), _Ptr, _Count);
-			SetStringEnd(_this, num);
+			SetStringEnd(_this, newLength);
 		}
 		std.b* result = _this;
 		return result;
@@ -163,7 +166,7 @@ internal partial class Module
 				return (uint)(ptr - StringBuffer(_this));
 			}
 		}
-		return 4294967295u;
+		return uint.MaxValue;
 	}
 
 	/// <summary>
@@ -173,7 +176,7 @@ internal partial class Module
 	{
 		if (pA == null)
 		{
-			EraseString(sDst, 0u, 4294967295u);
+			EraseString(sDst, 0u, uint.MaxValue);
 		}
 		else
 		{
@@ -186,15 +189,15 @@ internal partial class Module
 	/// </summary>
 	public static unsafe int ssicmp(sbyte* pA1, sbyte* pA2)
 	{
-		int num;
-		int num2;
+		int c1;
+		int c2;
 		do
 		{
-			num = tolower((byte)(*(pA1++)));
-			num2 = tolower((byte)(*(pA2++)));
+			c1 = tolower((byte)(*(pA1++)));
+			c2 = tolower((byte)(*(pA2++)));
 		}
-		while (num != 0 && num == num2);
-		int result = num - num2;
+		while (c1 != 0 && c1 == c2);
+		int result = c1 - c2;
 		return result;
 	}
 
@@ -406,11 +409,11 @@ internal partial class Module
 
 	public static unsafe void DestroyLocale(std.locale* _this)
 	{
-		int num = *(int*)_this;
-		*(int*)(num + 4) -= 1;
-		if (*(int*)(num + 4) == 0)
+		int impl = *(int*)_this;
+		*(int*)(impl + 4) -= 1;
+		if (*(int*)(impl + 4) == 0)
 		{
-			delete((void*)num);
+			delete((void*)impl);
 		}
 	}
 }

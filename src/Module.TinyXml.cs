@@ -29,7 +29,7 @@ internal partial class Module
 	[SpecialName]
 	public static unsafe void ConstructNode(TiXmlNode* _this, int type = 0)
 	{
-		memset(_this, 0, 68u);
+		memset(_this, 0, (uint)sizeof(TiXmlNode));
 		*(int*)((nint)_this + 20) = type;
 		ConstructString((std.b*)((nint)_this + 32));
 	}
@@ -54,7 +54,7 @@ internal partial class Module
 	{
 		ConstructNode((TiXmlNode*)_this, 1);
 		TiXmlAttribute* ptr = (TiXmlAttribute*)((nint)_this + 68);
-		memset(ptr, 0, 84u);
+		memset(ptr, 0, (uint)sizeof(TiXmlAttribute));
 		ConstructString(AttributeNameString(ptr));
 		ConstructString(AttributeValueString(ptr));
 		*(int*)((nint)ptr + 76) = (int)ptr;
@@ -66,7 +66,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe TiXmlNode* NewNode(int type)
 	{
-		TiXmlNode* ptr = (TiXmlNode*)@new((type == 1 || type == 5) ? 152u : 72u);
+		TiXmlNode* ptr = (TiXmlNode*)@new((type == 1 || type == 5) ? (uint)sizeof(TiXmlElement) : (uint)sizeof(TiXmlText));
 		if (type == 1)
 		{
 			ConstructElement((TiXmlElement*)ptr);
@@ -107,7 +107,7 @@ internal partial class Module
 	/// </summary>
 	public static unsafe TiXmlAttribute* AddAttribute(TiXmlElement* _this)
 	{
-		TiXmlAttribute* ptr = (TiXmlAttribute*)@new(84u);
+		TiXmlAttribute* ptr = (TiXmlAttribute*)@new((uint)sizeof(TiXmlAttribute));
 		TiXmlAttribute* set = (TiXmlAttribute*)((nint)_this + 68);
 		ConstructString(AttributeNameString(ptr));
 		ConstructString(AttributeValueString(ptr));
@@ -184,11 +184,11 @@ internal partial class Module
 
 	public static unsafe TiXmlAttribute* FindAttribute(TiXmlAttributeSet* _this, sbyte* name)
 	{
-		for (int num = *(int*)((nint)_this + 80); num != (int)_this; num = *(int*)(num + 80))
+		for (int attribute = *(int*)((nint)_this + 80); attribute != (int)_this; attribute = *(int*)(attribute + 80))
 		{
-			if (CompareString(AttributeNameString((TiXmlAttribute*)num), name) == 0)
+			if (CompareString(AttributeNameString((TiXmlAttribute*)attribute), name) == 0)
 			{
-				return (TiXmlAttribute*)num;
+				return (TiXmlAttribute*)attribute;
 			}
 		}
 		return null;
@@ -424,10 +424,10 @@ internal partial class Module
 	{
 		foreach (char c in text)
 		{
-			int num = encode ? "&<>\"'".IndexOf(c) : -1;
-			if (num >= 0)
+			int entity = encode ? "&<>\"'".IndexOf(c) : -1;
+			if (entity >= 0)
 			{
-				PutText(file, str, Entities[num], false);
+				PutText(file, str, Entities[entity], false);
 			}
 			else if (encode && c < ' ')
 			{

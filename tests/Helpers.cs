@@ -16,7 +16,7 @@ internal static unsafe class Native
 	/// </summary>
 	public static std.b* Text(string text)
 	{
-		std.b* result = Module.ConstructString((std.b*)Module.@new(28u));
+		std.b* result = Module.ConstructString((std.b*)Module.@new((uint)sizeof(std.b)));
 		Module.SetText(result, text);
 		return result;
 	}

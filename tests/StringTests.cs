@@ -116,7 +116,7 @@ public unsafe class StringTests
 	[Fact]
 	public void AMapWalksInKeyOrderAndIsDestroyed()
 	{
-		std._Tree* map = (std._Tree*)Module.@new(12u);
+		std._Tree* map = (std._Tree*)Module.@new((uint)sizeof(std._Tree));
 		Module.TreeInit(map);
 		std._Tree.iterator first, end;
 		Module.MapBegin(map, &first);

@@ -65,7 +65,7 @@ public unsafe class XmlTests
 		Assert.Equal(2, Module.NodeType(comment));
 		Assert.Equal(" kept ", Module.Chars(Module.NodeValue(comment)));
 		// Copies keep their kind, and the declaration's strings are built before they are assigned.
-		TiXmlNode* copy = (TiXmlNode*)Module.memset(Module.@new(152u), 255, 152u);
+		TiXmlNode* copy = (TiXmlNode*)Module.memset(Module.@new((uint)sizeof(TiXmlDeclaration)), 255, (uint)sizeof(TiXmlDeclaration));
 		Module.ConstructDeclarationCopy((TiXmlDeclaration*)copy, (TiXmlDeclaration*)declaration);
 		Assert.Equal(5, Module.NodeType(copy));
 		Assert.Equal("UTF-8", Module.Chars(Module.DeclarationEncoding((TiXmlDeclaration*)copy)));
