@@ -84,7 +84,7 @@ namespace std
 	}
 
 	/// <summary>
-	/// map&lt;CStdString, ...&gt;: +4 head node, +8 count.
+	/// _Tree, the base of map&lt;CStdString, ...&gt;: +4 head node, +8 count.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 12)]
 	internal struct _Tree
@@ -117,6 +117,9 @@ namespace std
 		}
 	}
 
+	/// <summary>
+	/// map&lt;CStdString, ...&gt;, laid out as its _Tree.
+	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 12)]
 	internal struct map
 	{
